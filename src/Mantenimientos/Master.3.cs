@@ -164,7 +164,7 @@ namespace Reloj.Mantenimientos
             }
             else
             {
-                Reloj.Registro_Manual_Ponches manual = new Registro_Manual_Ponches();
+                Registro_Manual_Ponches manual = new Registro_Manual_Ponches();
                 manual.cantidad_empleados = this.cantidad_empleados;
                 manual.TipoPago = combo_tipo_pago.EditValue.ToString();
                 manual.Dataset_empleados = dataset_empleados_seleccionados.Copy();
@@ -183,7 +183,7 @@ namespace Reloj.Mantenimientos
             }
             else
             {
-                Reloj.Asignar_Turno turno = new Asignar_Turno();
+                Asignar_Turno turno = new Asignar_Turno();
                 turno.cantidad_empleados = cantidad_empleados;
                 if (dgrid_empleados.RowCount > 0)
                 { if (cantidad_empleados > 0) turno.Dataset_empleados = dataset_empleados_seleccionados.Copy(); }
@@ -233,7 +233,7 @@ namespace Reloj.Mantenimientos
             }
             else
             {
-                Reloj.Hoja_de_Horas hoja = new Hoja_de_Horas();
+                Hoja_de_Horas hoja = new Hoja_de_Horas();
                 // The timesheet runs its query on open only when the grid has rows. The employee
                 // count is not checked here, unlike the other tools.
                 if (dgrid_empleados.RowCount > 0)
@@ -281,7 +281,7 @@ namespace Reloj.Mantenimientos
             }
             else
             {
-                Reloj.Registro_Excepciones exc = new Registro_Excepciones();
+                Registro_Excepciones exc = new Registro_Excepciones();
                 exc.cantidad_empleados = this.cantidad_empleados;
                 exc.TipoPago = combo_tipo_pago.EditValue.ToString();
                 exc.Dataset_empleados = dataset_empleados_seleccionados.Copy();
@@ -301,7 +301,7 @@ namespace Reloj.Mantenimientos
             }
             else
             {
-                Reloj.Reloj_Borrar_Ponches borrar = new Reloj_Borrar_Ponches();
+                Reloj_Borrar_Ponches borrar = new Reloj_Borrar_Ponches();
                 borrar.cantidad_empleados = this.cantidad_empleados;
                 if (dgrid_empleados.RowCount > 0)
                 { if (cantidad_empleados > 0) borrar.Dataset_empleados = dataset_empleados_seleccionados.Copy(); }
@@ -322,7 +322,7 @@ namespace Reloj.Mantenimientos
             }
             else
             {
-                Reloj.Ponchar_Empleados_Ausentes ausentes = new Ponchar_Empleados_Ausentes();
+                Ponchar_Empleados_Ausentes ausentes = new Ponchar_Empleados_Ausentes();
                 ausentes.cantidad_empleados = this.cantidad_empleados;
                 ausentes.TipoPago = combo_tipo_pago.EditValue.ToString();
                 ausentes.Dataset_empleados = dataset_empleados_seleccionados.Copy();
@@ -342,7 +342,7 @@ namespace Reloj.Mantenimientos
             }
             else
             {
-                Reloj.Registro_Dias_Libres dia = new Registro_Dias_Libres();
+                Registro_Dias_Libres dia = new Registro_Dias_Libres();
                 dia.cantidad_empleados = this.cantidad_empleados;
                 dia.TipoPago = combo_tipo_pago.EditValue.ToString();
                 dia.Dataset_empleados = dataset_empleados_seleccionados.Copy();

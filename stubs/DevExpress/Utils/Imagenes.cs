@@ -1,0 +1,81 @@
+// Stand-in de DevExpress.Utils / DevExpress.Images (colecciones de imágenes) sobre System.Windows.Forms.
+// Las bibliotecas de imágenes incluidas de DevExpress no existen aquí: sus imágenes son null.
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+
+namespace DevExpress.Utils
+{
+    public class ImageCollectionStreamer
+    {
+    }
+
+    public class Images : CollectionBase
+    {
+        readonly Dictionary<int, string> nombres = new Dictionary<int, string>();
+
+        public Image this[int i] => i >= 0 && i < Count ? (Image)List[i] : null;
+
+        public void SetKeyName(int index, string name)
+        {
+            nombres[index] = name;
+        }
+
+        internal void Insertar(int index, Image imagen)
+        {
+            if (index < 0 || index > Count)
+                index = Count;
+            List.Insert(index, imagen);
+        }
+    }
+
+    public class ImageCollection : Component, ISupportInitialize
+    {
+        public ImageCollection(IContainer container)
+        {
+            container?.Add(this);
+        }
+
+        public ImageCollectionStreamer ImageStream { get; set; }
+        public Images Images { get; } = new Images();
+
+        public void InsertGalleryImage(string name, string galleryName, Image image, int index)
+        {
+            Images.Insertar(index, image);
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class SvgImageCollection : Component, ISupportInitialize
+    {
+        readonly List<string> claves = new List<string>();
+
+        public SvgImageCollection(IContainer container)
+        {
+            container?.Add(this);
+        }
+
+        public void Add(string key, string uri)
+        {
+            claves.Add(key);
+        }
+
+        public Svg.SvgImage this[int index] => null;
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace DevExpress.Images
+{
+    public class ImageResourceCache
+    {
+        public static ImageResourceCache Default { get; } = new ImageResourceCache();
+
+        public Image GetImage(string uri) => null;
+    }
+}

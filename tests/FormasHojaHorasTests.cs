@@ -1,0 +1,214 @@
+#region Librerias de clases
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Funciones_Comunes.Clases;
+using Reloj.Mantenimientos;
+using Xunit;
+#endregion
+
+namespace Reloj.Tests
+{
+    /// <summary>
+    /// Hoja_de_Horas (with Transferencia_Horas) and Autorizacion_Horas_Corregir, opened the way
+    /// Master and Autorizacion_Horas open them. These tests need the database and the SQL Server
+    /// stand-in running.
+    /// </summary>
+    public class FormasHojaHorasTests
+    {
+        // A Monday far from the sample data. HORAXDIATURNO.dia 2 is Monday.
+        static readonly DateTime Fecha = new DateTime(2031, 6, 2);
+        const string Turno = "PRUHH";
+
+        #region Auxiliares
+        static DataTable Sql(string comando, params object[] pares)
+        {
+            FuncionesComunes funciones = new FuncionesComunes();
+            DataTable tabla = new DataTable();
+            try
+            {
+                funciones.AbrirConexion();
+                using (SqlCommand consulta = new SqlCommand(comando, funciones.SQLConexion))
+                {
+                    for (int i = 0; i < pares.Length; i += 2)
+                        consulta.Parameters.AddWithValue((string)pares[i], pares[i + 1]);
+                    using (SqlDataAdapter adaptador = new SqlDataAdapter(consulta))
+                        adaptador.Fill(tabla);
+                }
+            }
+            finally
+            {
+                funciones.CerrarConexion();
+            }
+            return tabla;
+        }
+
+        static T Campo<T>(object forma, string nombre)
+        {
+            return (T)forma.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(forma);
+        }
+
+        static void Clic(object forma, string manejador)
+        {
+            forma.GetType().GetMethod(manejador, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(forma, new object[] { null, EventArgs.Empty });
+        }
+
+        // The selected employees' data set as Master hands it over (Master.2.cs Seleccionar_empleados).
+        static DataSet Empleados()
+        {
+            DataTable tabla = Sql(@"select codigo_empleado, (primer_nombre + ' ' + primer_apellido) as nombre_completo, codigo_departamento,
+                                    codigo_empresa, codigo_planta, codigo_linea, tipo_pago, clasificacion
+                                    from EMPLEADO where codigo_empresa = @empresa and codigo_planta = @planta order by codigo_empleado",
+                                  "@empresa", "01", "@planta", "01");
+            while (tabla.Rows.Count > 2) tabla.Rows.RemoveAt(2);
+            DataSet datos = new DataSet();
+            datos.Tables.Add(tabla);
+            return datos;
+        }
+
+        static GridView AbrirHoja(Hoja_de_Horas hoja, DataSet empleados)
+        {
+            hoja.ejecutar_consulta = true;
+            hoja.cantidad_empleados = empleados.Tables[0].Rows.Count;
+            hoja.Dataset_empleados = empleados.Copy();
+            hoja.Show();
+            Campo<DateEdit>(hoja, "Fecha_desde").EditValue = Fecha;
+            Campo<DateEdit>(hoja, "Fecha_hasta").EditValue = Fecha;
+            Clic(hoja, "Btn_consultar_Click");
+            return Campo<GridView>(hoja, "dgrid_horas");
+        }
+
+        static void Limpiar(DataTable empleados)
+        {
+            foreach (DataRow e in empleados.Rows)
+                Sql("delete from HORAPONCHADA where codigo_empleado = @e and convert(varchar(10), fecha_ponche, 111) = @f", "@e", e["codigo_empleado"], "@f", "2031/06/02");
+            Sql("delete from SETUPPROGRAMA where codigo_programa = @t", "@t", Turno);
+            Sql("delete from HORAXDIATURNO where codigo_turno = @t", "@t", Turno);
+            Sql("delete from TURNO where codigo_turno = @t", "@t", Turno);
+        }
+        #endregion
+
+        [Fact]
+        public void Hoja_de_horas_muestra_dos_empleados_y_guarda_una_transferencia_como_dos_filas()
+        {
+            DataSet empleados = Empleados();
+            DataTable lista = empleados.Tables[0];
+            Assert.Equal(2, lista.Rows.Count);
+            string depto_origen = lista.Rows[0]["codigo_departamento"].ToString();
+            string depto_destino = Sql("select codigo_departamento from DEPARTAMENTO where codigo_departamento <> @d order by codigo_departamento", "@d", depto_origen)
+                                   .Rows[0]["codigo_departamento"].ToString();
+            Limpiar(lista);
+            try
+            {
+                Sql("insert into TURNO (codigo_turno, descripcion) values (@t, 'PRUEBA HOJA')", "@t", Turno);
+                Sql("insert into HORAXDIATURNO (codigo_turno, dia, planeada, entrada, salida) values (@t, 2, 8, @e, @s)",
+                    "@t", Turno, "@e", new DateTime(1900, 1, 1, 8, 0, 0), "@s", new DateTime(1900, 1, 1, 17, 0, 0));
+                Sql("insert into SETUPPROGRAMA (codigo_programa, fecha, codigo_turno, ano, periodo, dia, estatus) values (@t, @f, @t, 2031, 1, 2, 'A')",
+                    "@t", Turno, "@f", Fecha);
+                foreach (DataRow e in lista.Rows)
+                    Sql(@"insert into HORAPONCHADA (codigo_empleado, fecha_ponche, hora_entrada, hora_salida, codigo_programa, codigo_turno,
+                          codigo_departamento, codigo_empresa, codigo_planta, codigo_linea, tipo_pago, clasificacion, comentario)
+                          values (@e, @f, @he, @hs, @t, @t, @d, @em, @pl, @li, @tp, @cl, 'PRUEBA')",
+                        "@e", e["codigo_empleado"], "@f", Fecha, "@he", Fecha.AddHours(8), "@hs", Fecha.AddHours(17), "@t", Turno,
+                        "@d", e["codigo_departamento"], "@em", e["codigo_empresa"], "@pl", e["codigo_planta"], "@li", e["codigo_linea"],
+                        "@tp", e["tipo_pago"], "@cl", e["clasificacion"]);
+
+                using (Hoja_de_Horas hoja = new Hoja_de_Horas())
+                {
+                    GridView vista = AbrirHoja(hoja, empleados);
+                    Assert.Equal(2, vista.RowCount);
+                    Assert.Equal("08:00", vista.GetRowCellValue(0, "entrada"));
+
+                    // Transferencia_Horas is modal. While it is open, a timer fills it in as the user would and presses Aceptar.
+                    Timer reloj = new Timer { Interval = 100 };
+                    reloj.Tick += (s, a) =>
+                    {
+                        Transferencia_Horas dialogo = Application.OpenForms.OfType<Transferencia_Horas>().FirstOrDefault();
+                        if (dialogo == null || !dialogo.Visible) return;
+                        reloj.Stop();
+                        dialogo.CodigoDepartamento = depto_destino;
+                        dialogo.DescripcionDepartamento = "DESTINO";
+                        dialogo.FechaPantalla = Fecha;
+                        dialogo.HoraPantalla = Fecha.AddHours(12);
+                        dialogo.GetType().GetField("clasificacion", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialogo, "I");
+                        Clic(dialogo, "Btn_aceptar_Click");
+                    };
+                    vista.FocusedRowHandle = 0;
+                    reloj.Start();
+                    Clic(hoja, "Btn_transferir_Click");
+                    reloj.Dispose();
+                    Clic(hoja, "Btn_salvar_Click");
+                }
+
+                using (Hoja_de_Horas hoja = new Hoja_de_Horas())
+                {
+                    GridView vista = AbrirHoja(hoja, empleados);
+                    var filas = Enumerable.Range(0, vista.RowCount)
+                        .Where(i => Convert.ToDecimal(vista.GetRowCellValue(i, "codigo_empleado")) == Convert.ToDecimal(lista.Rows[0]["codigo_empleado"]))
+                        .Select(i => new
+                        {
+                            Entrada = vista.GetRowCellValue(i, "hora_entrada").ToString(),
+                            Salida = vista.GetRowCellValue(i, "hora_salida").ToString(),
+                            Depto = vista.GetRowCellValue(i, "codigo_departamento").ToString()
+                        })
+                        .OrderBy(f => f.Entrada).ToList();
+
+                    Assert.Equal(3, vista.RowCount);
+                    Assert.Equal(2, filas.Count);
+                    Assert.Equal(new[] { "2031/06/02 08:00:00", "2031/06/02 12:00:00", depto_origen }, new[] { filas[0].Entrada, filas[0].Salida, filas[0].Depto });
+                    Assert.Equal(new[] { "2031/06/02 12:01:00", "2031/06/02 17:00:00", depto_destino }, new[] { filas[1].Entrada, filas[1].Salida, filas[1].Depto });
+                }
+            }
+            finally
+            {
+                Limpiar(lista);
+            }
+        }
+
+        [Fact]
+        public void Corregir_guarda_el_total_autorizado_cambiado()
+        {
+            DataRow empleado = Empleados().Tables[0].Rows[0];
+            object tipo_hora = Sql("select codigo_tipo_hora from TIPOHORA order by codigo_tipo_hora").Rows[0][0];
+            Sql("insert into DETALLEHORA (codigo_empleado, codigo_tipo_hora, fecha, total_hora, total_autorizado, codigo_departamento) values (@e, @t, @f, 8, 8, @d)",
+                "@e", empleado["codigo_empleado"], "@t", tipo_hora, "@f", Fecha, "@d", empleado["codigo_departamento"]);
+            try
+            {
+                // The rows and columns Autorizacion_Horas.Ejecutar_Proceso collects, with updated = false.
+                DataTable datos = Sql(@"select th.descripcion as tipo_hora, e.primer_nombre as nombres, dh.codigo_empleado, dh.codigo_departamento,
+                                        dh.fecha, dh.total_hora, dh.total_autorizado, dh.codigo_registro, dh.id_registro
+                                        from DETALLEHORA dh inner join TIPOHORA th on dh.codigo_tipo_hora = th.codigo_tipo_hora
+                                        inner join EMPLEADO e on dh.codigo_empleado = e.codigo_empleado
+                                        where dh.codigo_empleado = @e and convert(varchar(10), dh.fecha, 111) = @f",
+                                      "@e", empleado["codigo_empleado"], "@f", "2031/06/02");
+                datos.Columns.Add("updated", typeof(bool));
+                foreach (DataRow fila in datos.Rows) fila["updated"] = false;
+                DataSet dataset_datos = new DataSet();
+                dataset_datos.Tables.Add(datos);
+                object codigo_registro = datos.Rows[0]["codigo_registro"];
+
+                using (Autorizacion_Horas_Corregir emergente = new Autorizacion_Horas_Corregir())
+                {
+                    emergente.cantidad_datos = datos.Rows.Count;
+                    emergente.Dataset_datos = dataset_datos.Copy();
+                    emergente.Show();
+                    GridView vista = Campo<GridView>(emergente, "dgrid_datos");
+                    vista.FocusedRowHandle = 0;
+                    vista.SetRowCellValue(0, "total_autorizado", 6.5m);
+                    Clic(emergente, "Btn_salvar_Click");
+                }
+
+                Assert.Equal(6.5m, Convert.ToDecimal(Sql("select total_autorizado from DETALLEHORA where codigo_registro = @c", "@c", codigo_registro).Rows[0][0]));
+            }
+            finally
+            {
+                Sql("delete from DETALLEHORA where codigo_empleado = @e and convert(varchar(10), fecha, 111) = @f", "@e", empleado["codigo_empleado"], "@f", "2031/06/02");
+            }
+        }
+    }
+}
