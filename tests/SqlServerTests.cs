@@ -110,7 +110,8 @@ namespace Reloj.Tests
                 comando.Parameters.AddWithValue("@Modo", "ERR");
                 comando.Parameters.AddWithValue("@codigo_empleado", 5m);
                 var error = Assert.Throws<SqlException>(() => comando.ExecuteNonQuery());
-                Assert.Equal("El empleado 5 no puede ser procesado", error.Message);
+                // Mono arma SqlException.Message como "texto\ntexto"; el error en sí trae el texto exacto.
+                Assert.Equal("El empleado 5 no puede ser procesado", error.Errors[0].Message);
                 Assert.Equal(50000, error.Number);
                 Assert.Equal(16, error.Class);
             }

@@ -11,7 +11,7 @@ PID="${TMPDIR:-/tmp}/reloj-sqlserver.pid"
 NUEVO=0
 [ "$1" = "--nuevo" ] && NUEVO=1
 
-como_postgres() { runuser -u postgres -- psql -X -q -v ON_ERROR_STOP=1 "$@"; }
+como_postgres() { PGOPTIONS="-c client_min_messages=warning" runuser -u postgres -- psql -X -q -v ON_ERROR_STOP=1 "$@"; }
 escuchando() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 
 # PostgreSQL

@@ -1,6 +1,6 @@
 // Stand-in de DevExpress.Utils / DevExpress.Images (colecciones de imágenes) sobre System.Windows.Forms.
 // Las bibliotecas de imágenes incluidas de DevExpress no existen aquí: sus imágenes son null.
-using System.Collections;
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -11,11 +11,12 @@ namespace DevExpress.Utils
     {
     }
 
-    public class Images : CollectionBase
+    public class Images
     {
+        readonly List<Image> imagenes = new List<Image>();
         readonly Dictionary<int, string> nombres = new Dictionary<int, string>();
 
-        public Image this[int i] => i >= 0 && i < Count ? (Image)List[i] : null;
+        public Image this[int i] => i >= 0 && i < imagenes.Count ? imagenes[i] : null;
 
         public void SetKeyName(int index, string name)
         {
@@ -24,9 +25,7 @@ namespace DevExpress.Utils
 
         internal void Insertar(int index, Image imagen)
         {
-            if (index < 0 || index > Count)
-                index = Count;
-            List.Insert(index, imagen);
+            imagenes.Insert(Math.Max(0, Math.Min(index, imagenes.Count)), imagen);
         }
     }
 
