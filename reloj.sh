@@ -5,6 +5,12 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 
+# Impresora: la vista previa de impresión de Mono pide una impresora instalada; CUPS con cups-pdf la da.
+if command -v lpadmin >/dev/null && ! lpstat -p PDF >/dev/null 2>&1; then
+  pgrep -x cupsd >/dev/null || cupsd
+  lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null && lpadmin -d PDF
+fi
+
 case "${1:-}" in
   test)
     bash stubs/SqlServer/iniciar.sh --nuevo

@@ -193,6 +193,7 @@ declare
     v_trabajadas   numeric;
     v_pares        integer;
     v_id           integer;
+    v_entrada      timestamp;
     v_normales     numeric;
     v_extras       numeric;
     v_tipo_normal  integer;
@@ -203,8 +204,9 @@ begin
     delete from DETALLEHORA dh
      where dh.codigo_empleado = p_codigo_empleado and dh.fecha::date = p_fecha and dh.id_registro > 0;
 
-    select coalesce(sum(extract(epoch from hp.hora_salida - hp.hora_entrada) / 3600), 0), count(*), min(hp.codigo_registro)
-      into v_trabajadas, v_pares, v_id
+    select coalesce(sum(extract(epoch from hp.hora_salida - hp.hora_entrada) / 3600), 0), count(*), min(hp.codigo_registro),
+           min(hp.hora_entrada)
+      into v_trabajadas, v_pares, v_id, v_entrada
       from HORAPONCHADA hp
      where hp.codigo_empleado = p_codigo_empleado
        and hp.fecha_ponche::date = p_fecha
@@ -270,7 +272,12 @@ begin
                              codigo_planta, codigo_linea, codigo_departamento, clasificacion, terminal, usuario)
     select v_id, e.codigo_empleado, t.tipo, p_fecha, t.horas,
            case when th.necesita_autorizar = 'S' then 0 else t.horas end,
-           0, v_ano, v_periodo, e.tipo_pago, fn_estatus_empleado(e.codigo_empleado, p_fecha), e.codigo_programa,
+           0, v_ano, v_periodo, e.tipo_pago,
+           -- sin estatus asignado el dia trabajado queda PRESENTE, o TARDANZA si entro pasado el margen
+           coalesce(fn_estatus_empleado(e.codigo_empleado, p_fecha),
+                    case when h.laborable = 'S' and v_entrada > h.entrada + make_interval(mins => h.margen_tardanza)
+                         then 'T' else 'P' end),
+           e.codigo_programa,
            e.codigo_empresa, e.codigo_planta, e.codigo_linea, e.codigo_departamento, e.clasificacion,
            fn_terminal_sesion(), coalesce(nullif(p_usuario, ''), 'RELOJ')
       from (values (v_tipo_normal, v_normales), (v_tipo_extra, v_extras)) as t(tipo, horas)

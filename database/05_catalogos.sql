@@ -87,17 +87,18 @@ insert into CARTAS (tipo_documento, opcion, descripcion, prioridad) values
     ('Reloj Asistencias', 'Autorizacion de Trabajos en Horas Extras',          'Autorización de Trabajos en Horas Extras', 3),
     ('Reloj Asistencias', 'Ausencias Ministerio de Trabajo',                   'Ausencias Ministerio de Trabajo', 4),
     ('Reloj Asistencias', 'Tardanzas Ministerio de Trabajo',                   'Tardanzas Ministerio de Trabajo', 5),
-    -- Filtrar_Empleados
-    ('HORASEMPLEADOS',    'Desglose de Horas por Tipo de Horas Dpto',          'Desglose de Horas por Tipo de Horas por Departamento', 1),
-    ('HORASEMPLEADOS',    'Desglose de Horas por Tipo de Horas Dpto Resumido', 'Desglose de Horas por Tipo de Horas por Departamento (Resumido)', 2),
-    ('HORASEMPLEADOS',    'Desglose de Horas por Empleados',                   'Desglose de Horas por Empleados', 3),
-    ('HORASEMPLEADOS',    'Desglose de Horas por Empleados Resumido',          'Desglose de Horas por Empleados (Resumido)', 4),
-    ('HORASEMPLEADOS',    'Sumario de Horas',                                  'Sumario de Horas', 5),
-    ('HORASEMPLEADOS',    'Horas Extras',                                      'Horas Extras', 6),
-    -- Reporte_Horas_Diarias
+    -- Filtrar_Empleados y Reporte_Horas_Diarias: un tipo de documento por opcion del menu, porque
+    -- cada opcion arma la formula para las tablas de sus propios reportes (con una sola fila el
+    -- selector se oculta).
+    ('HORASTIPOHORA',     'Desglose de Horas por Tipo de Horas Dpto',          'Desglose de Horas por Tipo de Horas por Departamento', 1),
+    ('HORASTIPOHORA',     'Desglose de Horas por Tipo de Horas Dpto Resumido', 'Desglose de Horas por Tipo de Horas por Departamento (Resumido)', 2),
+    ('HORASEMPLEADOS',    'Desglose de Horas por Empleados',                   'Desglose de Horas por Empleados', 1),
+    ('HORASEMPLEADOS',    'Desglose de Horas por Empleados Resumido',          'Desglose de Horas por Empleados (Resumido)', 2),
+    ('SUMARIOHORAS',      'Sumario de Horas',                                  'Sumario de Horas', 1),
+    ('HORASEXTRAS',       'Horas Extras',                                      'Horas Extras', 1),
     ('HORASDIARIAS',      'Horas Diarias',                                     'Horas Diarias', 1),
     ('HORASDIARIAS',      'Horas Diarias por Empleado',                        'Horas Diarias por Empleado', 2),
-    ('HORASDIARIAS',      'Horario de Empleados',                              'Horario de Empleados', 3),
+    ('HORARIOEMPLEADOS',  'Horario de Empleados',                              'Horario de Empleados', 1),
     -- Informe_Control_Asistencia
     ('CONTROLASISTENCIA', 'Control de Asistencia',                             'Control de Asistencia', 1),
     -- Informe_Auditoria_Ponches

@@ -157,7 +157,7 @@ namespace Funciones_Comunes.Clases
         /// validar_cerrado: ningún período del rango puede estar cerrado (ESTATUSNOMINA estatus 'C'
         /// para la empresa y planta de la sesión). mostrar_mensaje: muestra el aviso.
         /// validar_periodo_actual: la fecha inicial no puede ser anterior al período actual (SETUP).
-        /// tipo_pago vacío = cualquier tipo de pago.
+        /// tipo_pago vacío o "T" (TODOS en los combos) = cualquier tipo de pago.
         /// </summary>
         public bool ExisteEnCalendario(string tipo_pago, DateTime fecha_inicial, DateTime fecha_final, int ano, int periodo,
                                        bool validar_cerrado, bool mostrar_mensaje, bool validar_periodo_actual)
@@ -185,7 +185,7 @@ namespace Funciones_Comunes.Clases
 
             valor_modificado = -1;
             tipo_pago = (tipo_pago ?? "").Trim();
-            if (tipo_pago != "") condicion_tipo = " and c.tipo_pago = @tipo_pago";
+            if (tipo_pago != "" && tipo_pago != "T") condicion_tipo = " and c.tipo_pago = @tipo_pago";
 
             try
             {

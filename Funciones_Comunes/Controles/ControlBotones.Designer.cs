@@ -49,7 +49,9 @@ namespace Funciones_Comunes.Controles
             this.Flp_botones.Controls.Add(this.Btn_imprimir);
             this.Flp_botones.Controls.Add(this.Btn_borrar);
             this.Flp_botones.Controls.Add(this.Btn_salir);
-            this.Flp_botones.Dock = System.Windows.Forms.DockStyle.Fill;
+            // Los botones visibles quedan centrados en la barra (los ocultos no ocupan lugar).
+            this.Flp_botones.AutoSize = true;
+            this.Flp_botones.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.Flp_botones.Location = new System.Drawing.Point(0, 0);
             this.Flp_botones.Name = "Flp_botones";
             this.Flp_botones.Padding = new System.Windows.Forms.Padding(2, 4, 2, 2);
@@ -129,8 +131,8 @@ namespace Funciones_Comunes.Controles
             // 
             // ControlBotones
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            // La barra se escala con el formulario que la contiene (barra y botones por igual).
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.GbBotones);
             this.Name = "ControlBotones";
             this.Size = new System.Drawing.Size(403, 51);

@@ -37,6 +37,8 @@ namespace Funciones_Comunes.Controles
         public ControlBotones()
         {
             InitializeComponent();
+            Flp_botones.SizeChanged += (sender, e) => Centrar_botones();
+            GbBotones.Resize += (sender, e) => Centrar_botones();
             Verificar_cambios();
         }
 
@@ -165,6 +167,14 @@ namespace Funciones_Comunes.Controles
         {
             Btn_anterior.Enabled = total_registros > 0 && indice_seleccionado > 0;
             Btn_proximo.Enabled = total_registros > 0 && indice_seleccionado < total_registros - 1;
+        }
+
+        /// <summary>
+        /// Centra los botones visibles en la barra.
+        /// </summary>
+        private void Centrar_botones()
+        {
+            Flp_botones.Location = new System.Drawing.Point((GbBotones.Width - Flp_botones.Width) / 2, 0);
         }
 
         #endregion

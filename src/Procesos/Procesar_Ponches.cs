@@ -310,7 +310,7 @@ namespace Reloj.Procesos
                                       new SqlParameter("@empleado_final", funciones.Convertir_String_a_null(empleado_final)),
                                       new SqlParameter("@modo", "H")};
 
-                        funciones.EjecutarSP("sp_Seleccionar_Ponches_Procesar", lista_parametros, ref error, x => tabla_resultado_datos = x); ;
+                        funciones.EjecutarSP("sp_Seleccionar_Ponches_Procesar", lista_parametros, ref error, x => tabla_resultado_datos.Merge(x)); ;
                     }
 
                     ejecutar_proceso = true;

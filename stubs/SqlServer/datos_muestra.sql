@@ -139,9 +139,10 @@ insert into TIPOTURNO (tipo_turno, descripcion) values
     ('R', 'ROTATIVO')
 on conflict do nothing;
 
+-- Almuerzo como lo lee Mantenimiento_Horarios: hora_entrada_almorzar = inicio (12:00), hora_salida_almorzar = fin (13:00).
 insert into TURNO (codigo_turno, descripcion, margen_tardanza, inactivar, considerar_almuerzo,
                    hora_salida_almorzar, hora_entrada_almorzar, nocturno, incentivo, hora_limite) values
-    ('DIU', 'HORARIO DIURNO 8:00 - 17:00', 10, 'N', 'S', '1900-01-01 12:00', '1900-01-01 13:00', 'N', 0, null),
+    ('DIU', 'HORARIO DIURNO 8:00 - 17:00', 10, 'N', 'S', '1900-01-01 13:00', '1900-01-01 12:00', 'N', 0, null),
     ('NOC', 'HORARIO NOCTURNO 22:00 - 6:00', 10, 'N', 'N', null, null, 'S', 10, '1900-01-01 07:00')
 on conflict do nothing;
 
@@ -198,7 +199,10 @@ on conflict do nothing;
 
 -------------------------------------------------------------------------------------------------
 -- Terminal, reloj y ruta del reloj. El formato 28 lee los ponches de la tabla PONCHES_LINX de
--- esta misma base de datos.
+-- esta misma base de datos; los formatos 0 (CSV, AAAAMMDD.dat) y 2 (columnas fijas,
+-- AAMMDD0001.buf) leen los archivos del 12/12/2026 en la carpeta stubs/SqlServer/relojes del
+-- repositorio, que hace de carpeta de los relojes. Su ruta absoluta sale de la variable raiz que
+-- pasa iniciar.sh (sin ella, la carpeta actual, la raiz del repositorio).
 -------------------------------------------------------------------------------------------------
 insert into TERMINAL (terminal, usuario, funcion) values
     ('TERM01', 'ADMIN', 'ADMINISTRACION DEL RELOJ')
@@ -209,10 +213,19 @@ insert into RELOJ (codigo_reloj, descripcion, inactivar) values
     ('RELOJ02', 'RELOJ PLANTA NORTE', 'N')
 on conflict do nothing;
 
+\if :{?raiz}
+\else
+\set raiz `pwd`
+\endif
 insert into SETUPRELOJ (terminal, codigo_reloj, tipo_reloj, formato, ruta_reloj, comentario, base_datos_externa,
                         nombre_servidor_externo, nombre_base_datos_externa, usuario_externo, password_externo)
-select 'TERM01', 'RELOJ01', 'N', 28, 'PONCHES_LINX', 'PONCHES EN LA TABLA PONCHES_LINX', 'N', '', '', '', ''
- where not exists (select 1 from SETUPRELOJ);
+select 'TERM01', r.codigo_reloj, 'N', r.formato, r.ruta, r.comentario, 'N', '', '', '', ''
+  from (values (1, 'RELOJ01', 28, 'PONCHES_LINX', 'PONCHES EN LA TABLA PONCHES_LINX'),
+               (2, 'RELOJ02', 0, :'raiz' || '/stubs/SqlServer/relojes', 'ARCHIVO CSV DEL RELOJ (AAAAMMDD.dat)'),
+               (3, 'RELOJ01', 2, :'raiz' || '/stubs/SqlServer/relojes', 'ARCHIVO FIJO DEL RELOJ (AAMMDD0001.buf)'))
+       r(orden, codigo_reloj, formato, ruta, comentario)
+ where not exists (select 1 from SETUPRELOJ)
+ order by r.orden;
 
 insert into RAZONPONCHE (descripcion, inactivar)
 select r.descripcion, 'N'
@@ -246,7 +259,8 @@ select 102, timestamp '2026-12-12', 'DIA LIBRE COMPENSATORIO'
 -- procedimientos del programa), la segunda espera el proceso; los dias 10 y 11/12 estan en
 -- PONCHES_LINX para la transferencia (formato 28). Diurno: entrada 7:50-8:19 (algunas
 -- tardanzas), salida 17:00-17:29 (12:00 el sabado); nocturno: 21:50 a 6:05 del dia siguiente.
--- El empleado 106 falta el 09/12; la salida del 105 del 08/12 se registra como ponche manual.
+-- El empleado 106 falta el 09/12; la salida del 105 del 08/12 se registra como ponche manual; al 104
+-- le falta la salida del 05/12 (ponche incorrecto).
 -------------------------------------------------------------------------------------------------
 do $$
 declare
@@ -276,7 +290,8 @@ begin
      where e.estatus <> 'C'
        and extract(dow from d) between 1 and case when e.codigo_programa = 'NOC' then 5 else 6 end
        and not (e.codigo_empleado = 106 and d = date '2026-12-09')
-       and not (e.codigo_empleado = 105 and d = date '2026-12-08' and h.tipo = 'S');
+       and not (e.codigo_empleado = 105 and d = date '2026-12-08' and h.tipo = 'S')
+       and not (e.codigo_empleado = 104 and d = date '2026-12-05' and h.tipo = 'S');
 
     insert into PONCHE (codigo_empleado, hora, fecha_proceso, tipo_hora, reloj, terminal, usuario, procesado)
     select codigo_empleado, hora, date_trunc('day', hora), null, 'RELOJ01', 'TERM01', 'ADMIN', 'N'

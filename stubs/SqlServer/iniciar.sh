@@ -34,7 +34,7 @@ if [ -z "$(como_postgres -tAc "select 1 from pg_database where datname = 'reloj'
              stubs/SqlServer/datos_muestra.sql; do
         if [ -f "$RAIZ/$f" ]; then
             echo "Cargando $f"
-            PGPASSWORD=reloj psql -X -q -h 127.0.0.1 -U reloj -d reloj -v ON_ERROR_STOP=1 -f "$RAIZ/$f" >/dev/null
+            PGPASSWORD=reloj psql -X -q -h 127.0.0.1 -U reloj -d reloj -v ON_ERROR_STOP=1 -v raiz="$RAIZ" -f "$RAIZ/$f" >/dev/null
         fi
     done
 fi

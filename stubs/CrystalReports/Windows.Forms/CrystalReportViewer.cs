@@ -37,6 +37,8 @@ namespace CrystalDecisions.Windows.Forms
             grid.AllowUserToDeleteRows = false;
             grid.RowHeadersVisible = false;
             grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            // Mono no vuelve a medir las columnas al enlazar pocas filas: se miden al terminar el enlace.
+            grid.DataBindingComplete += (s, e) => grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
 
             // El último control agregado se acopla primero: título, encabezado y luego la cuadrícula.
             Controls.Add(grid);

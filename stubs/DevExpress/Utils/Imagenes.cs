@@ -1,5 +1,5 @@
 // Stand-in de DevExpress.Utils / DevExpress.Images (colecciones de imágenes) sobre System.Windows.Forms.
-// Las bibliotecas de imágenes incluidas de DevExpress no existen aquí: sus imágenes son null.
+// Las bibliotecas de imágenes incluidas de DevExpress no existen aquí: sus imágenes son mapas vacíos (las svg, null).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -75,6 +75,7 @@ namespace DevExpress.Images
     {
         public static ImageResourceCache Default { get; } = new ImageResourceCache();
 
-        public Image GetImage(string uri) => null;
+        // Sin la galería de imágenes: una imagen vacía de 16x16 para quien la copie (new Bitmap(imagen)).
+        public Image GetImage(string uri) => new Bitmap(16, 16);
     }
 }

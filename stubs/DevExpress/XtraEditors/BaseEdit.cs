@@ -81,9 +81,9 @@ namespace DevExpress.XtraEditors
             propiedades = CrearPropiedades();
             propiedades.Cambio += (s, e) => Reaplicar();
             Interno = CrearInterno();
-            Interno.Dock = DockStyle.Fill;
             ConectarTeclas(Interno);
             Controls.Add(Interno);
+            Interno.Dock = DockStyle.Fill;
             TabStop = false;
         }
 
@@ -153,8 +153,9 @@ namespace DevExpress.XtraEditors
         {
             if (Equals(valor, nuevo))
             {
+                // El mismo valor no cambia el texto: no hay TextChanged (como en DevExpress).
                 if (!del_usuario)
-                    Refrescar();
+                    Refrescar(false);
                 return true;
             }
             var cambio = new ChangingEventArgs(valor, nuevo);
@@ -215,7 +216,7 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        internal void Refrescar()
+        internal void Refrescar(bool avisar = true)
         {
             if (Interno == null)
                 return;
@@ -228,7 +229,8 @@ namespace DevExpress.XtraEditors
             {
                 bloqueo--;
             }
-            OnTextChanged(EventArgs.Empty);
+            if (avisar)
+                OnTextChanged(EventArgs.Empty);
         }
         #endregion
 

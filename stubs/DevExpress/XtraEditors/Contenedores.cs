@@ -64,6 +64,19 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>El color y la fuente de Appearance, cuando se fijan, son los de la etiqueta.</summary>
+        public override Color ForeColor
+        {
+            get => Appearance.ForeColor.IsEmpty ? base.ForeColor : Appearance.ForeColor;
+            set => base.ForeColor = value;
+        }
+
+        public override Font Font
+        {
+            get => Appearance.Font ?? base.Font;
+            set => base.Font = value;
+        }
+
         public override string Text
         {
             get => base.Text;

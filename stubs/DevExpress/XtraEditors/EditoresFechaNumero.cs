@@ -15,6 +15,12 @@ namespace DevExpress.XtraEditors
         {
             Selector.Format = DateTimePickerFormat.Custom;
             Selector.ValueChanged += (s, e) => CambioDelUsuario(Selector.Value.Date);
+            // Sin valor, elegir en el calendario la fecha que ya mostraba también cuenta.
+            Selector.CloseUp += (s, e) =>
+            {
+                if (!Fechas.Leer(EditValue).HasValue)
+                    CambioDelUsuario(Selector.Value.Date);
+            };
         }
 
         internal DateTimePicker Selector => (DateTimePicker)Interno;
@@ -185,9 +191,17 @@ namespace DevExpress.XtraEditors
 
         public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)PropiedadesBase;
 
+        /// <summary>
+        /// La hora sin fracciones de segundo: en Windows dos DateTime.Now seguidos dan la misma hora
+        /// (resolución de ~15 ms) y Mantenimiento_Horarios cuenta con eso al restar dos TimeEdit.
+        /// </summary>
         public DateTime Time
         {
-            get => Fechas.Leer(EditValue) ?? DateTime.MinValue;
+            get
+            {
+                DateTime hora = Fechas.Leer(EditValue) ?? DateTime.MinValue;
+                return hora.AddTicks(-(hora.Ticks % TimeSpan.TicksPerSecond));
+            }
             set => EditValue = value;
         }
 

@@ -11,6 +11,13 @@ namespace DevExpress.XtraEditors
 {
     public class TextBoxMaskBox : TextBox
     {
+        /// <summary>Mono fija la altura de una línea al crear la caja: se vuelve a acomodar en su editor.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (Multiline)
+                Parent?.PerformLayout();
+        }
     }
 
     #region TextEdit y MemoEdit
@@ -65,13 +72,7 @@ namespace DevExpress.XtraEditors
 
     public class MemoEdit : TextEdit
     {
-        public MemoEdit()
-        {
-            var caja = (TextBox)Interno;
-            caja.Multiline = true;
-            caja.AcceptsReturn = true;
-            caja.ScrollBars = ScrollBars.Vertical;
-        }
+        internal override Control CrearInterno() => new TextBoxMaskBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, AutoSize = false };
 
         internal override RepositoryItem CrearPropiedades() => new RepositoryItemMemoEdit();
 

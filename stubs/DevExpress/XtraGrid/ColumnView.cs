@@ -553,6 +553,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (valor == null || valor is DBNull)
                 return "";
             string formato = columna == null ? null : columna.DisplayFormat.FormatString;
+            if (string.IsNullOrEmpty(formato) && columna != null && columna.ColumnEdit != null)
+                formato = columna.ColumnEdit.DisplayFormat.FormatString;
             if (!string.IsNullOrEmpty(formato) && valor is IFormattable formateable)
                 return formateable.ToString(formato, CultureInfo.CurrentCulture);
             return valor.ToString();

@@ -241,7 +241,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// </summary>
         private static string Formato(GridColumn columna)
         {
-            string formato = columna.DisplayFormat.FormatString ?? "";
+            string formato = columna.DisplayFormat.FormatString;
+            // Sin formato propio vale el del editor de la columna (ColumnEdit), como en DevExpress.
+            if (string.IsNullOrEmpty(formato) && columna.ColumnEdit != null)
+                formato = columna.ColumnEdit.DisplayFormat.FormatString;
+            formato = formato ?? "";
             if (formato.StartsWith("{0:") && formato.EndsWith("}"))
                 formato = formato.Substring(3, formato.Length - 4);
             return formato;

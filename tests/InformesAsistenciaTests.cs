@@ -1,0 +1,204 @@
+#region Librerias de clases
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Funciones_Comunes.Formularios;
+using Reloj.Consultas;
+using Reloj.Reportes;
+using Xunit;
+using static Reloj.Tests.Ayudantes;
+using Timer = System.Windows.Forms.Timer;
+#endregion
+
+namespace Reloj.Tests
+{
+    /// <summary>
+    /// Informes de asistencia (J5 Informe_Asistencia, J8 Informe_Control_Asistencia, J9
+    /// Informe_Auditoria_Ponches), abiertos como los abre el menú principal. Leen los ponches de
+    /// muestra (30/11/2026 al 09/12/2026); sólo escriben en las tablas temporales de la terminal.
+    /// </summary>
+    public class InformesAsistenciaTests
+    {
+        #region Auxiliares
+        // Pulsa Imprimir; acepta cada diálogo modal que se abre (guarda su título), y la consulta del
+        // Ministerio antes la atiende "consulta". Devuelve las filas del visor, o null si no se abrió.
+        static DataTable Imprimir(Form forma, List<string> avisos = null, Action<Form> consulta = null, int segundos = 60)
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            Timer reloj = new Timer { Interval = 100 };
+            reloj.Tick += (s, a) =>
+            {
+                reloj.Stop();
+                foreach (Form abierta in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    avisos?.Add(abierta.Text);
+                    if (consulta != null && abierta is ConsultaEmpleadosMinisterioTrabajo) consulta(abierta);
+                    abierta.DialogResult = DialogResult.OK;
+                }
+                reloj.Start();
+            };
+            reloj.Start();
+            Clic(forma, "Btn_imprimir_Click");
+            Reporte_General visor = null;
+            DateTime limite = DateTime.Now.AddSeconds(segundos);
+            while (visor == null && DateTime.Now < limite)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+                visor = Application.OpenForms.OfType<Reporte_General>().FirstOrDefault();
+            }
+            reloj.Dispose();
+            if (visor == null) return null;
+            DataTable filas = ((ReportDocument)Campo<CrystalReportViewer>(visor, "visor_reporte").ReportSource).ObtenerDatos();
+            visor.Close();
+            return filas;
+        }
+
+        static Informe_Asistencia Asistencia(string opcion_menu, DateTime desde, DateTime hasta)
+        {
+            Program.CargarVariables();
+            Informe_Asistencia forma = new Informe_Asistencia("Reloj Asistencias", opcion_menu, "A");
+            forma.Show();
+            Campo<DateEdit>(forma, "Fecha_desde").EditValue = desde;
+            Campo<DateEdit>(forma, "Fecha_hasta").EditValue = hasta;
+            return forma;
+        }
+
+        static void Marcar(GridView grid, string campo, params string[] marcados)
+        {
+            for (int i = 0; i < grid.DataRowCount; i++)
+                grid.SetRowCellValue(i, "seleccion", marcados.Contains(grid.GetRowCellValue(i, campo).ToString()) ? 1 : 0);
+        }
+
+        static List<string> Columna(DataTable filas, string campo) => filas.Rows.Cast<DataRow>().Select(r => r[campo].ToString()).Distinct().OrderBy(x => x).ToList();
+        #endregion
+
+        #region Informe_Asistencia
+        [Fact]
+        public void Asistencia_muestra_cada_dia_laborable_de_los_empleados_de_la_empresa()
+        {
+            using (Informe_Asistencia forma = Asistencia("Asistencia", new DateTime(2026, 11, 30), new DateTime(2026, 12, 9)))
+            {
+                DataTable filas = Imprimir(forma);
+
+                // Empresa 01 (Empresa - Línea de la sesión), con TODOS los tipos de pago.
+                Assert.Equal(new[] { "101", "102", "103", "104", "105", "106", "107" }, Columna(filas, "codigo_empleado"));
+                DataRow lunes = filas.Select("codigo_empleado = 101 and fecha = '2026/11/30'").Single();
+                Assert.Equal("08:00", lunes["entrada"]);
+                Assert.All(Columna(filas, "fecha"), f => Assert.InRange(f, "2026/11/30", "2026/12/09"));
+            }
+        }
+
+        [Fact]
+        public void Incorrectos_solo_muestra_los_dias_con_el_par_de_ponches_abierto()
+        {
+            using (Informe_Asistencia forma = Asistencia("Incorrectos", new DateTime(2026, 11, 30), new DateTime(2026, 12, 9)))
+            {
+                DataTable filas = Imprimir(forma);
+
+                // Al 104 le falta la salida del sábado 05/12.
+                DataRow fila = filas.Rows.Cast<DataRow>().Single();
+                Assert.Equal("104", fila["codigo_empleado"].ToString());
+                Assert.Equal("Incorrecto", fila["horasalida"]);
+            }
+        }
+
+        [Fact]
+        public void Inasistencia_filtra_los_empleados_por_los_estatus_marcados()
+        {
+            using (Informe_Asistencia forma = Asistencia("Inasistencia", new DateTime(2026, 11, 30), new DateTime(2026, 12, 5)))
+            {
+                Marcar(Campo<GridView>(forma, "dgrid_estatus_empleado"), "codigo_estatus", "A");
+                DataTable filas = Imprimir(forma);
+
+                // Los empleados de la empresa 01 con horas en estatus AUSENTE; el cierre diario de la
+                // primera semana dejó ausente al 107 (cancelado, sin ponches) todos los días.
+                DataTable ausentes = Sql(@"select distinct dh.codigo_empleado from DETALLEHORA dh inner join EMPLEADO e
+                                           on e.codigo_empleado = dh.codigo_empleado where dh.estatus = 'A' and e.codigo_empresa = '01'");
+                Assert.Equal(Columna(ausentes, "codigo_empleado"), Columna(filas, "codigo_empleado"));
+                Assert.All(filas.Select("codigo_empleado = 107"), r => Assert.Equal("AUSENTE", r["observacion"]));
+            }
+        }
+
+        [Fact]
+        public void Ausencias_al_ministerio_solo_de_los_empleados_marcados_en_la_consulta()
+        {
+            using (Informe_Asistencia forma = Asistencia("AusenciaMinisterioTrabajo", new DateTime(2026, 12, 9), new DateTime(2026, 12, 9)))
+            {
+                Campo<LookUpEdit>(forma, "combo_tipo_reporte").EditValue = "Ausencias Ministerio de Trabajo";
+                int listados = 0;
+                DataTable filas = Imprimir(forma, null, consulta =>
+                {
+                    // La consulta recibe los empleados procesados; se marca sólo el 106 y se imprime.
+                    GridView grid = Campo<GridView>(consulta, "dgrid_empleados");
+                    listados = grid.DataRowCount;
+                    Marcar(grid, "codigo_empleado", "106");
+                    Clic(consulta, "Btn_imprimir_Click");
+                });
+
+                Assert.True(listados > 1);
+                DataRow fila = filas.Rows.Cast<DataRow>().Single();
+                Assert.Equal("106", fila["codigo_empleado"].ToString());
+                Assert.Equal("2026/12/09", fila["fecha"]);
+            }
+        }
+
+        [Fact]
+        public void Fechas_fuera_del_calendario_de_trabajo_no_imprimen()
+        {
+            using (Informe_Asistencia forma = Asistencia("Asistencia", new DateTime(2031, 1, 6), new DateTime(2031, 1, 10)))
+            {
+                List<string> avisos = new List<string>();
+
+                Assert.Null(Imprimir(forma, avisos, null, 5));
+                Assert.NotEmpty(avisos);
+                Assert.False(Campo<SimpleButton>(forma, "btn_imprimir").Enabled);
+            }
+        }
+        #endregion
+
+        #region Informe_Control_Asistencia e Informe_Auditoria_Ponches
+        [Fact]
+        public void Control_de_asistencia_lista_los_empleados_vigentes_del_periodo_actual()
+        {
+            Program.CargarVariables();
+            using (Informe_Control_Asistencia forma = new Informe_Control_Asistencia("CONTROLASISTENCIA"))
+            {
+                forma.Show();
+                DataTable filas = Imprimir(forma);
+
+                // Período actual semanal de SETUP (50 de 2026); el 107 está cancelado.
+                Assert.Equal(new[] { "101", "102", "103", "106", "201", "202" }, Columna(filas, "codigo_empleado"));
+                Assert.Equal(new[] { "S" }, Columna(filas, "tipo_pago"));
+            }
+        }
+
+        [Fact]
+        public void Auditoria_por_usuario_solo_de_los_usuarios_marcados()
+        {
+            Program.CargarVariables();
+            using (Informe_Auditoria_Ponches forma = new Informe_Auditoria_Ponches("AUDITORIAPONCHES"))
+            {
+                forma.Show();
+                Campo<DateEdit>(forma, "Fecha_desde").EditValue = new DateTime(2026, 11, 30);
+                Campo<DateEdit>(forma, "Fecha_hasta").EditValue = new DateTime(2026, 12, 9);
+                Campo<LookUpEdit>(forma, "combo_tipo_reporte").EditValue = "Auditoria de Ponches por Usuario";
+                Marcar(Campo<GridView>(forma, "dgrid_usuarios"), "codigo_usuario", "ADMIN");
+                DataTable filas = Imprimir(forma);
+
+                // El ponche manual del 105 (08/12) lo registró ADMIN; el borrado del 101 fue SUPERV.
+                DataRow fila = filas.Rows.Cast<DataRow>().Single();
+                Assert.Equal("105", fila["codigo_empleado"].ToString());
+                Assert.Equal("ADMIN", fila["usuario"]);
+            }
+        }
+        #endregion
+    }
+}

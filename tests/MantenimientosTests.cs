@@ -1,0 +1,203 @@
+#region Librerias de clases
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Funciones_Comunes.Controles;
+using Reloj.Mantenimientos;
+using Xunit;
+using static Reloj.Tests.Ayudantes;
+#endregion
+
+namespace Reloj.Tests
+{
+    /// <summary>
+    /// Mantenimientos de relojes, terminales y rutas (J15), tipos de hora (J13) y tiempos muertos (J14),
+    /// abiertos como los abre el programa. Necesitan la base y el sustituto de SQL Server.
+    /// </summary>
+    public class MantenimientosTests
+    {
+        #region Auxiliares
+
+        /// <summary>Acepta (Yes/OK) los mensajes (MessageBox de Mono) que se abran y guarda sus textos.</summary>
+        static Timer Responder(List<string> textos)
+        {
+            Timer reloj = new Timer { Interval = 100 };
+            reloj.Tick += (s, a) =>
+            {
+                foreach (Form forma in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    Button boton = forma.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "OK");
+                    if (!forma.Modal || boton == null) continue;
+                    FieldInfo texto = forma.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    textos.Add(texto != null ? (string)texto.GetValue(forma) : forma.Text);
+                    boton.PerformClick();
+                }
+            };
+            reloj.Start();
+            return reloj;
+        }
+
+        /// <summary>Escribe código y descripción en Mantenimiento_Reloj y pulsa Salvar.</summary>
+        static void Salvar_reloj(Mantenimiento_Reloj forma, string codigo, string descripcion)
+        {
+            Campo<TextEdit>(forma, "Txt_codigo").EditValue = codigo;
+            Campo<TextEdit>(forma, "Txt_descripcion").EditValue = descripcion;
+            Campo<ControlBotones>(forma, "Botones").Hay_Cambios = true;
+            Clic(forma, "Botones_Boton_Salvar_click");
+        }
+
+        #endregion
+
+        [Fact]
+        public void Reloj_lista_los_relojes_guarda_uno_nuevo_y_rechaza_el_duplicado()
+        {
+            Program.CargarVariables();
+            Sql("delete from RELOJ where codigo_reloj = 'RT31'");
+            List<string> mensajes = new List<string>();
+            try
+            {
+                using (Responder(mensajes))
+                {
+                    // Setup_Ruta_Reloj la abre con new Mantenimiento_Reloj().
+                    using (Mantenimiento_Reloj forma = new Mantenimiento_Reloj())
+                    {
+                        forma.Show();
+                        Assert.Equal(Sql("select * from RELOJ").Rows.Count, Campo<GridView>(forma, "dgrid_consulta").RowCount);
+                        Salvar_reloj(forma, "RT31", "RELOJ PRUEBA 2031");
+                    }
+                    // Abierta otra vez, lee de la base el reloj guardado; el mismo código otra vez es duplicado.
+                    using (Mantenimiento_Reloj forma = new Mantenimiento_Reloj())
+                    {
+                        forma.Show();
+                        Assert.NotEqual(int.MinValue, Campo<GridView>(forma, "dgrid_consulta").LocateByValue("codigo_reloj", "RT31"));
+                        Salvar_reloj(forma, "RT31", "OTRA DESCRIPCION");
+                    }
+                }
+                Assert.Contains("(RT31) OTRA DESCRIPCION existe, el registro no puede ser duplicado.", mensajes.Single());
+                Assert.Equal("RELOJ PRUEBA 2031", Sql("select descripcion from RELOJ where codigo_reloj = 'RT31'").Rows[0][0]);
+            }
+            finally
+            {
+                Sql("delete from RELOJ where codigo_reloj = 'RT31'");
+            }
+        }
+
+        [Fact]
+        public void Terminal_nueva_y_su_ruta_de_reloj_se_guardan_y_la_ruta_se_borra()
+        {
+            Program.CargarVariables();
+            Sql("delete from SETUPRELOJ where terminal = 'TERM31'");
+            Sql("delete from TERMINAL where terminal = 'TERM31'");
+            List<string> mensajes = new List<string>();
+            try
+            {
+                using (Responder(mensajes))
+                {
+                    using (Mantenimiento_Terminales terminales = new Mantenimiento_Terminales())
+                    {
+                        terminales.Show();
+                        Campo<TextEdit>(terminales, "Txt_terminal").EditValue = "TERM31";
+                        Campo<TextEdit>(terminales, "Txt_usuario").EditValue = "ADMIN";
+                        Campo<TextEdit>(terminales, "Txt_funcion").EditValue = "PRUEBA 2031";
+                        Clic(terminales, "Botones_Boton_Salvar_click");
+                    }
+                    Assert.Equal("PRUEBA 2031", Sql("select funcion from TERMINAL where terminal = 'TERM31'").Rows[0][0]);
+
+                    using (Setup_Ruta_Reloj setup = new Setup_Ruta_Reloj())
+                    {
+                        setup.Show();
+                        Campo<LookUpEdit>(setup, "Combo_terminal").EditValue = "TERM31";
+                        Campo<LookUpEdit>(setup, "Combo_reloj").EditValue = "RELOJ02";
+                        Campo<TextEdit>(setup, "Txt_formato").Text = "1";
+                        Campo<TextEdit>(setup, "Txt_ruta_reloj").Text = "/tmp/relojes2031";
+                        Clic(setup, "Btn_salvar_Click");
+                        Assert.Equal("/tmp/relojes2031", Sql("select ruta_reloj from SETUPRELOJ where terminal = 'TERM31'").Rows[0][0]);
+                        Assert.Equal(1, Campo<GridView>(setup, "Dgrid_consulta").RowCount);
+
+                        Clic(setup, "Btn_borrar_Click");
+                    }
+                }
+                Assert.Empty(Sql("select * from SETUPRELOJ where terminal = 'TERM31'").Rows);
+                Assert.Single(mensajes);
+            }
+            finally
+            {
+                Sql("delete from SETUPRELOJ where terminal = 'TERM31'");
+                Sql("delete from TERMINAL where terminal = 'TERM31'");
+            }
+        }
+
+        [Fact]
+        public void Tipo_de_hora_nuevo_se_guarda_y_un_segundo_tipo_normales_se_rechaza()
+        {
+            Program.CargarVariables();
+            Sql("delete from TIPOHORA where descripcion in ('HORA PRUEBA 2031', 'NORMALES 2031')");
+            List<string> mensajes = new List<string>();
+            try
+            {
+                using (Responder(mensajes))
+                using (Mantenimiento_Reglas_Pago forma = new Mantenimiento_Reglas_Pago())
+                {
+                    forma.Show();
+                    Campo<TextEdit>(forma, "Txt_descripcion").EditValue = "HORA PRUEBA 2031";
+                    Campo<RadioGroup>(forma, "Radiog_tipos_horas").EditValue = "X";
+                    Campo<TextEdit>(forma, "Txt_porciento_pago_hora").Text = "150";
+                    Clic(forma, "Botones_Boton_Salvar_click");
+                    Assert.Equal(150m, Sql("select porciento_pago from TIPOHORA where descripcion = 'HORA PRUEBA 2031' and tipo_hora = 'X'").Rows[0][0]);
+
+                    // Ya hay un tipo de hora normales (HORAS NORMALES): el procedimiento devuelve 4.
+                    Clic(forma, "Botones_Boton_Nuevo_click");
+                    Campo<TextEdit>(forma, "Txt_descripcion").EditValue = "NORMALES 2031";
+                    Campo<RadioGroup>(forma, "Radiog_tipos_horas").EditValue = "N";
+                    Clic(forma, "Botones_Boton_Salvar_click");
+                }
+                Assert.Contains("El Tipo de Hora normales ya está registrado.", mensajes.Single());
+                Assert.Empty(Sql("select * from TIPOHORA where descripcion = 'NORMALES 2031'").Rows);
+            }
+            finally
+            {
+                Sql("delete from TIPOHORA where descripcion in ('HORA PRUEBA 2031', 'NORMALES 2031')");
+            }
+        }
+
+        [Fact]
+        public void Tiempo_muerto_se_guarda_con_su_supervisor_y_el_codigo_duplicado_se_rechaza()
+        {
+            Program.CargarVariables();
+            Sql("delete from SUPERVISORTIEMPOFUERA where codigo_tiempo_fuera = 'TM31'");
+            Sql("delete from TIPOTIEMPOFUERA where codigo_tiempo_fuera = 'TM31'");
+            List<string> mensajes = new List<string>();
+            try
+            {
+                using (Responder(mensajes))
+                {
+                    for (int vez = 0; vez < 2; vez++)
+                    {
+                        using (Mantenimiento_Tiempos_Muertos forma = new Mantenimiento_Tiempos_Muertos())
+                        {
+                            forma.Show();
+                            Campo<TextEdit>(forma, "Txt_codigo_tiempo").EditValue = "TM31";
+                            Campo<TextEdit>(forma, "txt_descripcion").EditValue = vez == 0 ? "TIEMPO PRUEBA 2031" : "OTRO";
+                            Campo<TextEdit>(forma, "txt_codigo_empleado").EditValue = "101";
+                            Campo<TextEdit>(forma, "txt_nombre_empleado").EditValue = "JUAN CARLOS PEREZ GOMEZ";
+                            Clic(forma, "Btn_agregar_Click");
+                            Clic(forma, "Botones_Boton_Salvar_click");
+                        }
+                    }
+                }
+                // La segunda vez el procedimiento devuelve @valor = 1 y su transacción se deshace.
+                Assert.Contains("El Código (TM31) OTRO existe, el registro no puede ser duplicado.", mensajes.Single());
+                Assert.Equal("TIEMPO PRUEBA 2031", Sql("select descripcion from TIPOTIEMPOFUERA where codigo_tiempo_fuera = 'TM31'").Rows[0][0]);
+                Assert.Equal(101, Sql("select codigo_empleado from SUPERVISORTIEMPOFUERA where codigo_tiempo_fuera = 'TM31'").Rows.Cast<System.Data.DataRow>().Select(r => System.Convert.ToInt32(r[0])).Distinct().Single());
+            }
+            finally
+            {
+                Sql("delete from SUPERVISORTIEMPOFUERA where codigo_tiempo_fuera = 'TM31'");
+                Sql("delete from TIPOTIEMPOFUERA where codigo_tiempo_fuera = 'TM31'");
+            }
+        }
+    }
+}

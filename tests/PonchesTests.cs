@@ -1,0 +1,254 @@
+#region Librerias de clases
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Reloj.Controles;
+using Reloj.Procesos;
+using Xunit;
+using static Reloj.Tests.Ayudantes;
+using Timer = System.Windows.Forms.Timer;
+#endregion
+
+namespace Reloj.Tests
+{
+    /// <summary>
+    /// Transferir_Ponches (J2), Procesar_Ponches (J3) y Cierre_Diario (J4), abiertas como las abren
+    /// el menú principal y Master. Los ponches van en una fecha lejos de los datos de muestra y el
+    /// reloj de prueba lee una carpeta temporal propia. Necesitan la base y el sustituto de SQL Server.
+    /// </summary>
+    public class PonchesTests
+    {
+        // Martes de la semana 23 de 2031 (02/06 al 08/06).
+        static readonly DateTime Fecha = new DateTime(2031, 6, 3);
+
+        public PonchesTests()
+        {
+            Program.CargarVariables();
+        }
+
+        #region Auxiliares
+        // Pulsa el botón y bombea mensajes hasta que termina el proceso asíncrono. Guarda las líneas
+        // del informe de resultados y el título de cada aviso, y los acepta.
+        static List<string> Ejecutar(Form forma, string manejador, List<string> avisos = null)
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            List<string> informe = new List<string>();
+            Timer reloj = new Timer { Interval = 100 };
+            reloj.Tick += (s, a) =>
+            {
+                foreach (Form abierta in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (abierta is Resultados_Transferencias resultados) { informe.AddRange(resultados.lista_informe); resultados.Close(); }
+                    else if (abierta.Modal) { avisos?.Add(abierta.Text); abierta.DialogResult = DialogResult.OK; }
+                }
+            };
+            reloj.Start();
+            Clic(forma, manejador);
+            FieldInfo ejecutado = forma.GetType().GetField("ejecutado", BindingFlags.NonPublic | BindingFlags.Instance);
+            DateTime limite = DateTime.Now.AddSeconds(60);
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            } while ((bool)ejecutado.GetValue(forma) && DateTime.Now < limite);
+            reloj.Dispose();
+            return informe;
+        }
+
+        // Un reloj de la terminal TERM01 con el formato dado, que lee la carpeta indicada.
+        static int CrearReloj(int formato, string carpeta)
+        {
+            return Convert.ToInt32(Sql(@"insert into SETUPRELOJ (terminal, codigo_reloj, tipo_reloj, formato, ruta_reloj, comentario, base_datos_externa)
+                                         values ('TERM01', 'RELOJ02', 'N', @formato, @ruta, 'RELOJ DE PRUEBA', 'N') returning codigo_registro",
+                                       "@formato", formato, "@ruta", carpeta).Rows[0][0]);
+        }
+
+        // Abre la transferencia como el menú, deja marcado sólo el reloj de prueba y transfiere la Fecha.
+        static List<string> Transferir(int registro, List<string> avisos = null)
+        {
+            Calendario2031(true);
+            using (Transferir_Ponches forma = new Transferir_Ponches())
+            {
+                forma.Show();
+                GridView relojes = Campo<GridView>(forma, "Dgrid_Reloj");
+                for (int fila = 0; fila < relojes.RowCount; fila++)
+                    relojes.SetRowCellValue(fila, "seleccion", Convert.ToInt32(relojes.GetRowCellValue(fila, "codigo_registro")) == registro ? 1 : 0);
+                Campo<DateEdit>(forma, "Fecha_del").EditValue = Fecha;
+                Campo<DateEdit>(forma, "Fecha_al").EditValue = Fecha;
+                return Ejecutar(forma, "Btn_transferir_Click", avisos);
+            }
+        }
+
+        static void Limpiar(int registro, string carpeta)
+        {
+            Sql("delete from SETUPRELOJ where codigo_registro = @r", "@r", registro);
+            Calendario2031(false);
+            Sql("delete from PONCHE where convert(varchar(10), hora, 111) = @f", "@f", Fecha.ToString("yyyy/MM/dd"));
+            if (Directory.Exists(carpeta)) Directory.Delete(carpeta, true);
+        }
+
+        static int Ponches(decimal empleado, string reloj) =>
+            Convert.ToInt32(Sql("select count(*) from PONCHE where codigo_empleado = @e and reloj = @r and convert(varchar(10), hora, 111) = @f",
+                                "@e", empleado, "@r", reloj, "@f", Fecha.ToString("yyyy/MM/dd")).Rows[0][0]);
+
+        // Entrada y salida de la Fecha para cada empleado, como las graba la transferencia.
+        static void GrabarPonches(params decimal[] empleados)
+        {
+            foreach (decimal empleado in empleados)
+                foreach (string hora in new[] { " 08:00", " 17:00" })
+                    Sql("select sp_grabar_ponches(codigo_empleado => @e, fecha_h => @h, reloj => 'PRUEBA', terminal => 'TERM01', fecha_proceso => @f)",
+                        "@e", empleado, "@h", Fecha.ToString("yyyy/MM/dd") + hora, "@f", Fecha.ToString("yyyy/MM/dd"));
+        }
+
+        static void Calendario2031(bool crear)
+        {
+            Sql("delete from CALENDARIOPERIODOTRABAJO where tipo_pago = 'S' and ano = 2031 and periodo = 23");
+            if (crear)
+                Sql("insert into CALENDARIOPERIODOTRABAJO (tipo_pago, ano, periodo, fecha_inicial, fecha_final) values ('S', 2031, 23, @i, @f)",
+                    "@i", new DateTime(2031, 6, 2), "@f", new DateTime(2031, 6, 8));
+        }
+
+        static void Periodo(Form forma)
+        {
+            Filtro_Periodo periodo = Campo<Filtro_Periodo>(forma, "Filtro_Periodo");
+            periodo.Fecha_del.EditValue = Fecha;
+            periodo.Fecha_al.EditValue = Fecha;
+        }
+
+        static void BorrarHoras()
+        {
+            string f = Fecha.ToString("yyyy/MM/dd");
+            Sql("delete from DETALLEHORA where convert(varchar(10), fecha, 111) = @f", "@f", f);
+            Sql("delete from HORAPONCHADA where convert(varchar(10), fecha_ponche, 111) = @f", "@f", f);
+            Sql("delete from ESTATUSEMPLEADO where convert(varchar(10), fecha_inicial, 111) = @f", "@f", f);
+            Sql("delete from PONCHE where convert(varchar(10), hora, 111) = @f", "@f", f);
+        }
+        #endregion
+
+        [Fact]
+        public void Transferir_lee_el_archivo_del_dia_y_graba_los_ponches()
+        {
+            string carpeta = Path.Combine(Path.GetTempPath(), "reloj_pruebas_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(carpeta);
+            // Formato 0: codigo,fecha,hora,tipo_hora,reloj en <carpeta>/yyyyMMdd.dat
+            File.WriteAllLines(Path.Combine(carpeta, "20310603.dat"), new[] { "101,03/06/2031,08:01,0,RELOJ02", "101,03/06/2031,17:02,0,RELOJ02" });
+            int registro = CrearReloj(0, carpeta);
+            try
+            {
+                List<string> informe = Transferir(registro);
+                Assert.Equal(2, informe.Count(l => l.StartsWith("EL PONCHE SE REGISTRÓ CORRECTAMENTE")));
+                Assert.Equal(2, Ponches(101, "RELOJ02"));
+            }
+            finally
+            {
+                Limpiar(registro, carpeta);
+            }
+        }
+
+        [Fact]
+        public void Transferir_rechaza_el_ponche_repetido_y_el_empleado_que_no_existe()
+        {
+            string carpeta = Path.Combine(Path.GetTempPath(), "reloj_pruebas_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(carpeta);
+            // Formato 2: terminal(5) aa mm dd HH MM codigo, en <carpeta>/yyMMdd0001.buf
+            File.WriteAllLines(Path.Combine(carpeta, "3106030001.buf"), new[] { "00001310603080100102", "00001310603080200999999" });
+            int registro = CrearReloj(2, carpeta);
+            try
+            {
+                List<string> primera = Transferir(registro);
+                List<string> segunda = Transferir(registro);
+                Assert.Contains(primera, l => l.StartsWith("EL PONCHE SE REGISTRÓ CORRECTAMENTE") && l.Contains("(00102)"));
+                Assert.Contains(primera, l => l.StartsWith("EL EMPLEADO (00999999) NO EXISTE"));
+                Assert.Contains(segunda, l => l.StartsWith("EL PONCHE YA ESTA REGISTRADO") && l.Contains("(00102)"));
+                Assert.Equal(1, Convert.ToInt32(Sql("select count(*) from PONCHE where codigo_empleado = 102 and convert(varchar(10), hora, 111) = @f",
+                                                    "@f", Fecha.ToString("yyyy/MM/dd")).Rows[0][0]));
+            }
+            finally
+            {
+                Limpiar(registro, carpeta);
+            }
+        }
+
+        [Fact]
+        public void Transferir_de_un_archivo_Access_avisa_que_no_puede_leerlo_y_no_graba()
+        {
+            string carpeta = Path.Combine(Path.GetTempPath(), "reloj_pruebas_" + Guid.NewGuid().ToString("N"));
+            int registro = CrearReloj(21, carpeta);
+            List<string> avisos = new List<string>();
+            try
+            {
+                List<string> informe = Transferir(registro, avisos);
+                Assert.Contains("ERROR LEYENDO ARCHIVO ACCESS", avisos);
+                Assert.Empty(informe);
+            }
+            finally
+            {
+                Limpiar(registro, carpeta);
+            }
+        }
+
+        [Fact]
+        public void Procesar_desde_Master_procesa_los_ponches_de_cada_empleado_seleccionado()
+        {
+            DataTable empleados = Sql(@"select codigo_empleado, primer_nombre as nombres, primer_apellido as apellidos, codigo_departamento,
+                                        codigo_empresa, codigo_planta from EMPLEADO where codigo_empleado in (101, 102) order by codigo_empleado");
+            DataSet seleccion = new DataSet();
+            seleccion.Tables.Add(empleados);
+            Calendario2031(true);
+            GrabarPonches(101, 102);
+            try
+            {
+                using (Procesar_Ponches forma = new Procesar_Ponches { cantidad_empleados = 2, forma_externa = true, Desabilitar_empleado = true, Dataset_empleados = seleccion })
+                {
+                    forma.Show();
+                    Periodo(forma);
+                    List<string> informe = Ejecutar(forma, "Btn_aceptar_Click");
+                    Assert.Equal(4, informe.Count(l => l.StartsWith("EL PONCHE SE PROCESÓ CORRECTAMENTE")));
+                }
+                DataTable pares = Sql("select codigo_empleado, hora_salida from HORAPONCHADA where convert(varchar(10), fecha_ponche, 111) = @f order by codigo_empleado",
+                                      "@f", Fecha.ToString("yyyy/MM/dd"));
+                Assert.Equal(new[] { 101, 102 }, pares.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["codigo_empleado"])));
+                Assert.All(pares.Rows.Cast<DataRow>(), r => Assert.NotEqual(DBNull.Value, r["hora_salida"]));
+            }
+            finally
+            {
+                BorrarHoras();
+                Calendario2031(false);
+            }
+        }
+
+        [Fact]
+        public void Cierre_diario_cierra_el_dia_del_rango_de_empleados()
+        {
+            Calendario2031(true);
+            GrabarPonches(101);
+            try
+            {
+                using (Cierre_Diario forma = new Cierre_Diario())
+                {
+                    forma.Show();
+                    Periodo(forma);
+                    Campo<ButtonEdit>(forma, "Txt_codigo_empleado_desde").Text = "101";
+                    Campo<ButtonEdit>(forma, "Txt_codigo_empleado_hasta").Text = "101";
+                    List<string> informe = Ejecutar(forma, "Btn_aceptar_Click");
+                    Assert.Single(informe);
+                }
+                DataTable par = Sql("select cerrado, hora_salida from HORAPONCHADA where codigo_empleado = 101 and convert(varchar(10), fecha_ponche, 111) = @f",
+                                    "@f", Fecha.ToString("yyyy/MM/dd"));
+                Assert.Equal("S", par.Rows.Cast<DataRow>().Single()["cerrado"].ToString());
+            }
+            finally
+            {
+                BorrarHoras();
+                Calendario2031(false);
+            }
+        }
+    }
+}
