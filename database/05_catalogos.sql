@@ -75,13 +75,8 @@ insert into REPORTES (opcion, reporte) values
 on conflict (opcion) do nothing;
 
 insert into CARTAS (tipo_documento, opcion, descripcion, prioridad) values
-    -- Informe_Asistencia: el menu pasa 'ASISTENCIA'; Master (y el menu actual) 'Reloj Asistencias'.
+    -- Informe_Asistencia: Master y el menu pasan 'Reloj Asistencias'.
     -- La primera fila es la que usan las opciones sin selector (presentes, tardanza, incorrectos).
-    ('ASISTENCIA',        'Asistencia de Empleados',                           'Asistencia de Empleados', 1),
-    ('ASISTENCIA',        'Asistencia de Empleados Resumido',                  'Asistencia de Empleados Resumido', 2),
-    ('ASISTENCIA',        'Autorizacion de Trabajos en Horas Extras',          'Autorización de Trabajos en Horas Extras', 3),
-    ('ASISTENCIA',        'Ausencias Ministerio de Trabajo',                   'Ausencias Ministerio de Trabajo', 4),
-    ('ASISTENCIA',        'Tardanzas Ministerio de Trabajo',                   'Tardanzas Ministerio de Trabajo', 5),
     ('Reloj Asistencias', 'Asistencia de Empleados',                           'Asistencia de Empleados', 1),
     ('Reloj Asistencias', 'Asistencia de Empleados Resumido',                  'Asistencia de Empleados Resumido', 2),
     ('Reloj Asistencias', 'Autorizacion de Trabajos en Horas Extras',          'Autorización de Trabajos en Horas Extras', 3),

@@ -10,7 +10,9 @@ namespace Reloj
 {
     /// <summary>
     /// Menú principal: una opción por cada pantalla de primer nivel y por cada variante de reporte.
-    /// Cada opción crea la pantalla con los valores de menú que ella compara (opcion_menu, tipo_documento).
+    /// Cada opción crea la pantalla con los valores de menú que ella compara (opcion_menu, tipo_documento)
+    /// y, en la asistencia, el tipo de días que pide el procedimiento (A todos, P presentes, I ausentes,
+    /// T tardanzas, C ponches incompletos).
     /// </summary>
     public partial class Menu_Principal : XtraForm
     {
@@ -36,18 +38,18 @@ namespace Reloj
 
             #region Reportes
             Agregar_opcion(gb_reportes, "Asistencia", () => new Informe_Asistencia("Reloj Asistencias", "Asistencia", "A"));
-            Agregar_opcion(gb_reportes, "Empleados Presentes", () => new Informe_Asistencia("Reloj Asistencias", "EmpleadosPresentes", "A"));
-            Agregar_opcion(gb_reportes, "Inasistencia", () => new Informe_Asistencia("Reloj Asistencias", "Inasistencia", "A"));
-            Agregar_opcion(gb_reportes, "Tardanza", () => new Informe_Asistencia("Reloj Asistencias", "Tardanza", "A"));
-            Agregar_opcion(gb_reportes, "Ponches Incorrectos", () => new Informe_Asistencia("Reloj Asistencias", "Incorrectos", "A"));
-            Agregar_opcion(gb_reportes, "Ausencias Ministerio de Trabajo", () => new Informe_Asistencia("Reloj Asistencias", "AusenciaMinisterioTrabajo", "A"));
-            Agregar_opcion(gb_reportes, "Tardanzas Ministerio de Trabajo", () => new Informe_Asistencia("Reloj Asistencias", "TardanzaMinisterioTrabajo", "A"));
-            Agregar_opcion(gb_reportes, "Desglose Horas por Tipo", () => new Filtrar_Empleados("HORASEMPLEADOS", "DesgloseHTipoHora"));
+            Agregar_opcion(gb_reportes, "Empleados Presentes", () => new Informe_Asistencia("Reloj Asistencias", "EmpleadosPresentes", "P"));
+            Agregar_opcion(gb_reportes, "Inasistencia", () => new Informe_Asistencia("Reloj Asistencias", "Inasistencia", "I"));
+            Agregar_opcion(gb_reportes, "Tardanza", () => new Informe_Asistencia("Reloj Asistencias", "Tardanza", "T"));
+            Agregar_opcion(gb_reportes, "Ponches Incorrectos", () => new Informe_Asistencia("Reloj Asistencias", "Incorrectos", "C"));
+            Agregar_opcion(gb_reportes, "Ausencias Ministerio de Trabajo", () => new Informe_Asistencia("Reloj Asistencias", "AusenciaMinisterioTrabajo", "I"));
+            Agregar_opcion(gb_reportes, "Tardanzas Ministerio de Trabajo", () => new Informe_Asistencia("Reloj Asistencias", "TardanzaMinisterioTrabajo", "T"));
+            Agregar_opcion(gb_reportes, "Desglose Horas por Tipo", () => new Filtrar_Empleados("HORASTIPOHORA", "DesgloseHTipoHora"));
             Agregar_opcion(gb_reportes, "Desglose Horas por Empleado", () => new Filtrar_Empleados("HORASEMPLEADOS", "DesgloseHEmpleados"));
-            Agregar_opcion(gb_reportes, "Resumen de Horas", () => new Filtrar_Empleados("HORASEMPLEADOS", "HourSummary"));
-            Agregar_opcion(gb_reportes, "Horas Extras", () => new Filtrar_Empleados("HORASEMPLEADOS", "HorasExtras"));
+            Agregar_opcion(gb_reportes, "Resumen de Horas", () => new Filtrar_Empleados("SUMARIOHORAS", "HourSummary"));
+            Agregar_opcion(gb_reportes, "Horas Extras", () => new Filtrar_Empleados("HORASEXTRAS", "HorasExtras"));
             Agregar_opcion(gb_reportes, "Horas Diarias", () => new Reporte_Horas_Diarias("HORASDIARIAS", "HorasDiarias"));
-            Agregar_opcion(gb_reportes, "Horario de Empleados", () => new Reporte_Horas_Diarias("HORASDIARIAS", "HorarioEmpleados"));
+            Agregar_opcion(gb_reportes, "Horario de Empleados", () => new Reporte_Horas_Diarias("HORARIOEMPLEADOS", "HorarioEmpleados"));
             Agregar_opcion(gb_reportes, "Control de Asistencia", () => new Informe_Control_Asistencia("CONTROLASISTENCIA"));
             Agregar_opcion(gb_reportes, "Auditoría de Ponches", () => new Informe_Auditoria_Ponches("AUDITORIAPONCHES"));
             #endregion

@@ -219,7 +219,7 @@ namespace Reloj.Tests
         public void ExisteEnCalendario_acepta_fechas_del_calendario_y_rechaza_las_demas()
         {
             FuncionesComunes funciones = new FuncionesComunes();
-            DateTime hoy = DateTime.Today;
+            DateTime hoy = new DateTime(2026, 12, 7);
             Assert.True(funciones.ExisteEnCalendario("", hoy, hoy, 0, 0, false, false, false));
             Assert.False(funciones.ExisteEnCalendario("", new DateTime(1990, 1, 1), hoy, 0, 0, false, false, false));
 

@@ -23,7 +23,7 @@ namespace Reloj.Tests
     /// abre Master.3.cs: copia del DataSet de seleccionados, cantidad y tipo de pago. Necesitan la
     /// base y el sustituto de SQL Server en marcha.
     /// </summary>
-    public class HerramientasMasterTests
+    public class HerramientasMasterTests : IDisposable
     {
         // Martes lejos de los datos de muestra (HORAXDIATURNO.dia 3); semana 23 de 2031: 02/06 al 08/06.
         static readonly DateTime Fecha = new DateTime(2031, 6, 3);
@@ -92,12 +92,17 @@ namespace Reloj.Tests
             return informe;
         }
 
-        static void Calendario2031(bool crear)
+        // Cada prueba tiene la semana 23 de 2031 en el calendario de trabajo; las fechas se validan contra él.
+        public HerramientasMasterTests()
+        {
+            Dispose();
+            Sql("insert into CALENDARIOPERIODOTRABAJO (tipo_pago, ano, periodo, fecha_inicial, fecha_final) values ('S', 2031, 23, @i, @f)",
+                "@i", new DateTime(2031, 6, 2), "@f", new DateTime(2031, 6, 8));
+        }
+
+        public void Dispose()
         {
             Sql("delete from CALENDARIOPERIODOTRABAJO where tipo_pago = 'S' and ano = 2031 and periodo = 23");
-            if (crear)
-                Sql("insert into CALENDARIOPERIODOTRABAJO (tipo_pago, ano, periodo, fecha_inicial, fecha_final) values ('S', 2031, 23, @i, @f)",
-                    "@i", new DateTime(2031, 6, 2), "@f", new DateTime(2031, 6, 8));
         }
 
         static int Contar(string tabla, string campo_fecha, decimal empleado, DateTime fecha) =>
@@ -167,6 +172,7 @@ namespace Reloj.Tests
             DataSet empleados = Empleados();
             decimal empleado = Codigo(empleados, 0);
             DateTime sin_horario = Fecha.AddDays(1);
+            Sql("delete from SETUPPROGRAMA where codigo_programa = 'DIU' and fecha = @f", "@f", Fecha);
             Sql("insert into SETUPPROGRAMA (codigo_programa, fecha, codigo_turno, ano, periodo, dia, estatus) values ('DIU', @f, 'DIU', 2031, 23, 3, 'A')", "@f", Fecha);
             try
             {
@@ -235,7 +241,6 @@ namespace Reloj.Tests
         public void Excepciones_graban_las_horas_por_empleado_y_dia_con_su_periodo()
         {
             DataSet empleados = Empleados();
-            Calendario2031(true);
             try
             {
                 using (Registro_Excepciones excepciones = Abrir(new Registro_Excepciones(), empleados))
@@ -255,7 +260,6 @@ namespace Reloj.Tests
             finally
             {
                 Sql("delete from DETALLEHORA where codigo_tipo_hora = 4 and fecha >= @f and fecha < @h", "@f", Fecha, "@h", Fecha.AddDays(2));
-                Calendario2031(false);
             }
         }
 
@@ -296,7 +300,6 @@ namespace Reloj.Tests
         {
             DataSet empleados = Empleados();
             decimal empleado = Codigo(empleados, 0);
-            Calendario2031(true);
             foreach (int tipo in new[] { 1, 2 })
                 Sql("insert into DETALLEHORA (codigo_empleado, codigo_tipo_hora, fecha, total_hora, total_autorizado) values (@e, @t, @f, 7.25, 7.25)",
                     "@e", empleado, "@t", tipo, "@f", Fecha);
@@ -320,7 +323,6 @@ namespace Reloj.Tests
             finally
             {
                 Sql("delete from DETALLEHORA where codigo_empleado = @e and convert(varchar(10), fecha, 111) = @f", "@e", empleado, "@f", Fecha.ToString("yyyy/MM/dd"));
-                Calendario2031(false);
             }
         }
 

@@ -174,6 +174,18 @@ namespace Funciones_Comunes.Clases
             return solo_hora ? valor.ToString("HH:mm", invariante) : valor.FormatoFecha(formato);
         }
 
+        /// <summary>
+        /// Sin código: como FormatoFecha(0), pero un texto con hora distinta de 00:00 la conserva
+        /// (yyyy/MM/dd HH:mm:ss), para que ValidarHora lea la hora de una celda de fecha y hora.
+        /// </summary>
+        public static string FormatoFecha(this string fecha)
+        {
+            DateTime valor;
+            bool solo_hora;
+            if (!Leer_fecha(fecha, out valor, out solo_hora) || solo_hora || valor.TimeOfDay == TimeSpan.Zero) return fecha.FormatoFecha(0);
+            return valor.ToString("yyyy/MM/dd HH:mm:ss", invariante);
+        }
+
         public static string FormatoFecha(this DateTime fecha, Enumerados.Enum_Formatos_Fecha formato)
         {
             return formato == Enumerados.Enum_Formatos_Fecha.Hora_Minutos ? fecha.ToString("HH:mm", invariante) : fecha.ToString("dd/MM/yyyy", invariante);

@@ -96,11 +96,11 @@ select 'Q', extract(year from m)::int, (extract(month from m)::int - 1) * 2 + q,
  cross join generate_series(1, 2) q
 on conflict do nothing;
 
--- Periodo actual: el que contiene la fecha de carga (o el ultimo del calendario).
+-- Periodo actual: el que contiene el 07/12/2026, la semana de los ponches de muestra por procesar.
 insert into SETUP (tipo_pago, periodo_actual, ano)
-select distinct on (c.tipo_pago) c.tipo_pago, c.periodo, c.ano
+select c.tipo_pago, c.periodo, c.ano
   from CALENDARIOPERIODOTRABAJO c
- order by c.tipo_pago, (current_date between c.fecha_inicial::date and c.fecha_final::date) desc, c.fecha_inicial desc
+ where date '2026-12-07' between c.fecha_inicial::date and c.fecha_final::date
 on conflict do nothing;
 
 -- Nominas abiertas del periodo actual; la primera semana de 2026 ya esta cerrada.
@@ -256,7 +256,7 @@ select 102, timestamp '2026-12-12', 'DIA LIBRE COMPENSATORIO'
 
 -------------------------------------------------------------------------------------------------
 -- Ponches de las semanas del 30/11 y 07/12/2026: la primera queda procesada y cerrada (con los
--- procedimientos del programa), la segunda espera el proceso; los dias 10 y 11/12 estan en
+-- procedimientos del programa), de la segunda solo el lunes 07/12 esta procesado; los dias 10 y 11/12 estan en
 -- PONCHES_LINX para la transferencia (formato 28). Diurno: entrada 7:50-8:19 (algunas
 -- tardanzas), salida 17:00-17:29 (12:00 el sabado); nocturno: 21:50 a 6:05 del dia siguiente.
 -- El empleado 106 falta el 09/12; la salida del 105 del 08/12 se registra como ponche manual; al 104
@@ -314,10 +314,12 @@ begin
     insert into LOGRELOJ (codigo_empleado, codigo_registro, codigo_cambio, razon, fecha, fecha_transaccion, usuario, terminal)
     values (101, 0, '2', 'PONCHE DUPLICADO', '2026-12-03 07:58', '2026-12-03 09:15', 'SUPERV', 'TERM01');
 
-    -- Primera semana: proceso de ponches, excepcion registrada y cierre diario.
+    -- Primera semana: proceso de ponches, excepcion registrada y cierre diario. Del periodo actual
+    -- se procesa el lunes 07/12 (los reportes del periodo tienen horas); el resto espera el proceso.
     if to_regproc('sp_procesar_ponches_cliente') is not null then
         for r in select p.codigo_registro from PONCHE p
                   where p.hora < timestamp '2026-12-05 12:00'
+                     or p.hora between timestamp '2026-12-07' and timestamp '2026-12-08 07:00'
                   order by p.hora, p.codigo_registro loop
             perform sp_procesar_ponches_cliente(codigo_registro => r.codigo_registro, tipo_tiempo => 'H');
         end loop;

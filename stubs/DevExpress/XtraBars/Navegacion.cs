@@ -283,9 +283,18 @@ namespace DevExpress.XtraBars.Navigation
                     Pintar(boton, (NavElement)sender);
         }
 
+        /// <summary>Sin título (botón de solo icono) muestra el del tooltip o el nombre.</summary>
         static void Pintar(Control boton, NavElement elemento)
         {
-            boton.Text = elemento.Caption;
+            string texto = elemento.Caption;
+            if (string.IsNullOrEmpty(texto) && elemento.SuperTip != null)
+                foreach (var item in elemento.SuperTip.Items)
+                    if (item is ToolTipItem con_texto && !string.IsNullOrEmpty(con_texto.Text))
+                    {
+                        texto = con_texto.Text;
+                        break;
+                    }
+            boton.Text = string.IsNullOrEmpty(texto) ? elemento.Name : texto;
             boton.Enabled = elemento.Enabled;
         }
 

@@ -260,8 +260,12 @@ namespace DevExpress.XtraEditors
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
-            if (Interno != null && Interno.CanFocus && !Interno.ContainsFocus)
+            if (Interno == null || Interno.ContainsFocus)
+                return;
+            if (Interno.CanSelect)
                 Interno.Focus();
+            else
+                Interno.SelectNextControl(null, true, true, true, true);
         }
 
         public override bool Focused => base.Focused || (Interno != null && Interno.ContainsFocus);

@@ -261,6 +261,9 @@ namespace DevExpress.XtraEditors.Controls
             if (DrawCellLines)
                 g.DrawRectangle(SystemPens.ControlLight, limites.X, limites.Y, limites.Width - 1, limites.Height - 1);
             var color = !Enabled ? SystemColors.GrayText : Seleccionado(celda.Date) ? SystemColors.HighlightText : SystemColors.ControlText;
+            // Sábado y domingo en el color de feriado, como DevExpress con HighlightHolidays (por defecto).
+            if (color == SystemColors.ControlText && (celda.Date.DayOfWeek == DayOfWeek.Saturday || celda.Date.DayOfWeek == DayOfWeek.Sunday))
+                color = Color.Red;
             using (var brocha = new SolidBrush(color))
                 CalendarAppearance.DayCell.DrawString(new GraphicsCache(g), celda.Date.Day.ToString(), celda.ContentBounds, brocha);
         }

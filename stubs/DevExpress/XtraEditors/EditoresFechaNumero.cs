@@ -52,6 +52,7 @@ namespace DevExpress.XtraEditors
             Selector.CustomFormat = fecha.HasValue ? Formato() : " ";
             if (fecha.HasValue)
                 Selector.Value = Fechas.Acotar(fecha.Value, Selector);
+            Selector.Invalidate();
         }
 
         internal override string TextoMostrado()
@@ -219,6 +220,8 @@ namespace DevExpress.XtraEditors
             Selector.CustomFormat = hora.HasValue ? Formato() : " ";
             if (hora.HasValue)
                 Selector.Value = DateTime.Today.Add(hora.Value.TimeOfDay);
+            // Mono no repinta el DateTimePicker al cambiar CustomFormat (quedaría la hora anterior al vaciarlo).
+            Selector.Invalidate();
         }
 
         internal override string TextoMostrado()

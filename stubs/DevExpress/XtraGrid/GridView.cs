@@ -116,6 +116,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private object valorAntesEdicion;
         private TextEdit editor;
         private readonly Dictionary<byte[], Image> imagenes = new Dictionary<byte[], Image>();
+        private static readonly Image SinImagen = new Bitmap(1, 1);
 
         public GridView()
         {
@@ -477,7 +478,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             object valor = columna.EsLibre ? ValorLibre(e.RowIndex, columna) : e.Value;
             if (r.Columns[e.ColumnIndex] is DataGridViewImageColumn)
             {
-                e.Value = ComoImagen(valor);
+                // Sin imagen la celda queda vacía (Mono dibujaría la cruz roja de imagen inválida).
+                e.Value = ComoImagen(valor) ?? SinImagen;
                 e.FormattingApplied = true;
             }
             else if (columna.EsLibre)
