@@ -1,8 +1,17 @@
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Windows.Forms;
 using Funciones_Comunes.Clases;
+using Funciones_Comunes.Formularios;
+using Reloj.Procesos;
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 
 namespace Reloj.Tests
 {
@@ -45,6 +54,110 @@ namespace Reloj.Tests
         internal static void Clic(object forma, string manejador)
         {
             forma.GetType().GetMethod(manejador, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(forma, new object[] { null, EventArgs.Empty });
+        }
+        /// <summary>Abre una opción del menú principal como la abre el usuario y devuelve la pantalla abierta.</summary>
+        internal static T AbrirDesdeMenu<T>(string opcion) where T : Form
+        {
+            Program.CargarVariables();
+            using (Menu_Principal menu = new Menu_Principal())
+            {
+                menu.Show();
+                ((Button)menu.Controls.Find("btn_" + opcion, true).Single()).PerformClick();
+            }
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        /// <summary>Valores distintos y ordenados de una columna.</summary>
+        internal static List<string> Columna(DataTable filas, string campo) => filas.Rows.Cast<DataRow>().Select(r => r[campo].ToString()).Distinct().OrderBy(x => x).ToList();
+
+        /// <summary>
+        /// Mientras dure, contesta los mensajes modales (MessageBox de Mono) pulsando Yes u OK, y guarda sus textos.
+        /// </summary>
+        internal static Timer Responder(List<string> textos = null)
+        {
+            Timer reloj = new Timer { Interval = 100 };
+            reloj.Tick += (s, a) =>
+            {
+                foreach (Form forma in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    Button boton = forma.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "OK");
+                    if (!forma.Modal || boton == null) continue;
+                    FieldInfo texto = forma.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    textos?.Add(texto != null ? (string)texto.GetValue(forma) : forma.Text);
+                    boton.PerformClick();
+                }
+            };
+            reloj.Start();
+            return reloj;
+        }
+
+        /// <summary>
+        /// Pulsa el botón y bombea mensajes hasta que termina el proceso asíncrono de la forma (campo
+        /// "ejecutado"). Guarda las líneas del informe de resultados; cada diálogo modal que "atender" no
+        /// atiende se contesta con "respuesta" y su título va a "avisos".
+        /// </summary>
+        internal static List<string> Ejecutar(Form forma, string manejador, List<string> avisos = null,
+                                              DialogResult respuesta = DialogResult.OK, Func<Form, bool> atender = null)
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            List<string> informe = new List<string>();
+            Timer reloj = new Timer { Interval = 100 };
+            reloj.Tick += (s, a) =>
+            {
+                foreach (Form abierta in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (abierta is Resultados_Transferencias resultados) { informe.AddRange(resultados.lista_informe); resultados.Close(); }
+                    else if (atender != null && atender(abierta)) { }
+                    else if (abierta.Modal) { avisos?.Add(abierta.Text); abierta.DialogResult = respuesta; }
+                }
+            };
+            reloj.Start();
+            Clic(forma, manejador);
+            FieldInfo ejecutado = forma.GetType().GetField("ejecutado", BindingFlags.NonPublic | BindingFlags.Instance);
+            DateTime limite = DateTime.Now.AddSeconds(60);
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            } while (ejecutado != null && (bool)ejecutado.GetValue(forma) && DateTime.Now < limite);
+            reloj.Dispose();
+            return informe;
+        }
+
+        /// <summary>
+        /// Pulsa Imprimir; acepta cada diálogo modal que se abre (guarda su título); la consulta del
+        /// Ministerio antes la atiende "consulta". Devuelve las filas del visor, o null si no se abrió.
+        /// </summary>
+        internal static DataTable Imprimir(Form forma, List<string> avisos = null, Action<Form> consulta = null, int segundos = 60)
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            Timer reloj = new Timer { Interval = 100 };
+            reloj.Tick += (s, a) =>
+            {
+                reloj.Stop();
+                foreach (Form abierta in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    avisos?.Add(abierta.Text);
+                    consulta?.Invoke(abierta);
+                    abierta.DialogResult = DialogResult.OK;
+                }
+                reloj.Start();
+            };
+            reloj.Start();
+            Clic(forma, "Btn_imprimir_Click");
+            Reporte_General visor = null;
+            DateTime limite = DateTime.Now.AddSeconds(segundos);
+            while (visor == null && DateTime.Now < limite)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+                visor = Application.OpenForms.OfType<Reporte_General>().FirstOrDefault();
+            }
+            reloj.Dispose();
+            if (visor == null) return null;
+            DataTable filas = ((ReportDocument)Campo<CrystalReportViewer>(visor, "visor_reporte").ReportSource).ObtenerDatos();
+            visor.Close();
+            return filas;
         }
     }
 }

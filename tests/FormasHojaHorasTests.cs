@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Funciones_Comunes.Clases;
 using Reloj.Mantenimientos;
 using Xunit;
+using static Reloj.Tests.Ayudantes;
 #endregion
 
 namespace Reloj.Tests
@@ -26,38 +27,6 @@ namespace Reloj.Tests
         const string Turno = "PRUHH";
 
         #region Auxiliares
-        static DataTable Sql(string comando, params object[] pares)
-        {
-            FuncionesComunes funciones = new FuncionesComunes();
-            DataTable tabla = new DataTable();
-            try
-            {
-                funciones.AbrirConexion();
-                using (SqlCommand consulta = new SqlCommand(comando, funciones.SQLConexion))
-                {
-                    for (int i = 0; i < pares.Length; i += 2)
-                        consulta.Parameters.AddWithValue((string)pares[i], pares[i + 1]);
-                    using (SqlDataAdapter adaptador = new SqlDataAdapter(consulta))
-                        adaptador.Fill(tabla);
-                }
-            }
-            finally
-            {
-                funciones.CerrarConexion();
-            }
-            return tabla;
-        }
-
-        static T Campo<T>(object forma, string nombre)
-        {
-            return (T)forma.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(forma);
-        }
-
-        static void Clic(object forma, string manejador)
-        {
-            forma.GetType().GetMethod(manejador, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(forma, new object[] { null, EventArgs.Empty });
-        }
-
         // The selected employees' data set as Master hands it over (Master.2.cs Seleccionar_empleados).
         static DataSet Empleados()
         {

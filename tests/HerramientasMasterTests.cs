@@ -58,39 +58,16 @@ namespace Reloj.Tests
             return forma;
         }
 
-        // Pulsa el botón y bombea mensajes hasta que el proceso asíncrono termina. Los avisos se
-        // aceptan (Yes/OK); del informe de resultados y de la ventana de corrección se guardan las
-        // líneas y filas antes de cerrarlos.
-        static List<string> Ejecutar(Form forma, string manejador, List<DataRow> corregir = null)
-        {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            List<string> informe = new List<string>();
-            Timer reloj = new Timer { Interval = 100 };
-            reloj.Tick += (s, a) =>
+        // Como Ayudantes.Ejecutar, contestando Yes; de la ventana de corrección se guardan las filas
+        // antes de cerrarla.
+        static List<string> Ejecutar(Form forma, string manejador, List<DataRow> corregir = null) =>
+            Ayudantes.Ejecutar(forma, manejador, null, DialogResult.Yes, abierta =>
             {
-                foreach (Form abierta in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (abierta is Resultados_Transferencias resultados) { informe.AddRange(resultados.lista_informe); resultados.Close(); }
-                    else if (abierta is Autorizacion_Horas_Corregir emergente && abierta.Visible)
-                    {
-                        corregir?.AddRange(emergente.Dataset_datos.Tables[0].Rows.Cast<DataRow>());
-                        emergente.Close();
-                    }
-                    else if (abierta.Modal) abierta.DialogResult = DialogResult.Yes;
-                }
-            };
-            reloj.Start();
-            Clic(forma, manejador);
-            var ejecutado = forma.GetType().GetField("ejecutado", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            DateTime limite = DateTime.Now.AddSeconds(60);
-            while (ejecutado != null && (bool)ejecutado.GetValue(forma) && DateTime.Now < limite)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            reloj.Dispose();
-            return informe;
-        }
+                if (!(abierta is Autorizacion_Horas_Corregir emergente) || !abierta.Visible) return false;
+                corregir?.AddRange(emergente.Dataset_datos.Tables[0].Rows.Cast<DataRow>());
+                emergente.Close();
+                return true;
+            });
 
         // Cada prueba tiene la semana 23 de 2031 en el calendario de trabajo; las fechas se validan contra él.
         public HerramientasMasterTests()

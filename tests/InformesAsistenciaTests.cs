@@ -27,45 +27,9 @@ namespace Reloj.Tests
     public class InformesAsistenciaTests
     {
         #region Auxiliares
-        // Pulsa Imprimir; acepta cada diálogo modal que se abre (guarda su título), y la consulta del
-        // Ministerio antes la atiende "consulta". Devuelve las filas del visor, o null si no se abrió.
-        static DataTable Imprimir(Form forma, List<string> avisos = null, Action<Form> consulta = null, int segundos = 60)
+        static Informe_Asistencia Asistencia(string opcion, DateTime desde, DateTime hasta)
         {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            Timer reloj = new Timer { Interval = 100 };
-            reloj.Tick += (s, a) =>
-            {
-                reloj.Stop();
-                foreach (Form abierta in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
-                {
-                    avisos?.Add(abierta.Text);
-                    if (consulta != null && abierta is ConsultaEmpleadosMinisterioTrabajo) consulta(abierta);
-                    abierta.DialogResult = DialogResult.OK;
-                }
-                reloj.Start();
-            };
-            reloj.Start();
-            Clic(forma, "Btn_imprimir_Click");
-            Reporte_General visor = null;
-            DateTime limite = DateTime.Now.AddSeconds(segundos);
-            while (visor == null && DateTime.Now < limite)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-                visor = Application.OpenForms.OfType<Reporte_General>().FirstOrDefault();
-            }
-            reloj.Dispose();
-            if (visor == null) return null;
-            DataTable filas = ((ReportDocument)Campo<CrystalReportViewer>(visor, "visor_reporte").ReportSource).ObtenerDatos();
-            visor.Close();
-            return filas;
-        }
-
-        static Informe_Asistencia Asistencia(string opcion_menu, DateTime desde, DateTime hasta)
-        {
-            Program.CargarVariables();
-            Informe_Asistencia forma = new Informe_Asistencia("Reloj Asistencias", opcion_menu, "A");
-            forma.Show();
+            Informe_Asistencia forma = AbrirDesdeMenu<Informe_Asistencia>(opcion);
             Campo<DateEdit>(forma, "Fecha_desde").EditValue = desde;
             Campo<DateEdit>(forma, "Fecha_hasta").EditValue = hasta;
             return forma;
@@ -77,7 +41,6 @@ namespace Reloj.Tests
                 grid.SetRowCellValue(i, "seleccion", marcados.Contains(grid.GetRowCellValue(i, campo).ToString()) ? 1 : 0);
         }
 
-        static List<string> Columna(DataTable filas, string campo) => filas.Rows.Cast<DataRow>().Select(r => r[campo].ToString()).Distinct().OrderBy(x => x).ToList();
         #endregion
 
         #region Informe_Asistencia
@@ -99,7 +62,7 @@ namespace Reloj.Tests
         [Fact]
         public void Incorrectos_solo_muestra_los_dias_con_el_par_de_ponches_abierto()
         {
-            using (Informe_Asistencia forma = Asistencia("Incorrectos", new DateTime(2026, 11, 30), new DateTime(2026, 12, 9)))
+            using (Informe_Asistencia forma = Asistencia("Ponches Incorrectos", new DateTime(2026, 11, 30), new DateTime(2026, 12, 9)))
             {
                 DataTable filas = Imprimir(forma);
 
@@ -130,13 +93,14 @@ namespace Reloj.Tests
         [Fact]
         public void Ausencias_al_ministerio_solo_de_los_empleados_marcados_en_la_consulta()
         {
-            using (Informe_Asistencia forma = Asistencia("AusenciaMinisterioTrabajo", new DateTime(2026, 12, 9), new DateTime(2026, 12, 9)))
+            using (Informe_Asistencia forma = Asistencia("Ausencias Ministerio de Trabajo", new DateTime(2026, 12, 9), new DateTime(2026, 12, 9)))
             {
                 Campo<LookUpEdit>(forma, "combo_tipo_reporte").EditValue = "Ausencias Ministerio de Trabajo";
                 int listados = 0;
                 DataTable filas = Imprimir(forma, null, consulta =>
                 {
                     // La consulta recibe los empleados procesados; se marca sólo el 106 y se imprime.
+                    if (!(consulta is ConsultaEmpleadosMinisterioTrabajo)) return;
                     GridView grid = Campo<GridView>(consulta, "dgrid_empleados");
                     listados = grid.DataRowCount;
                     Marcar(grid, "codigo_empleado", "106");
@@ -168,8 +132,7 @@ namespace Reloj.Tests
         [Fact]
         public void Control_de_asistencia_lista_los_empleados_vigentes_del_periodo_actual()
         {
-            Program.CargarVariables();
-            using (Informe_Control_Asistencia forma = new Informe_Control_Asistencia("CONTROLASISTENCIA"))
+            using (Informe_Control_Asistencia forma = AbrirDesdeMenu<Informe_Control_Asistencia>("Control de Asistencia"))
             {
                 forma.Show();
                 DataTable filas = Imprimir(forma);
@@ -183,8 +146,7 @@ namespace Reloj.Tests
         [Fact]
         public void Auditoria_por_usuario_solo_de_los_usuarios_marcados()
         {
-            Program.CargarVariables();
-            using (Informe_Auditoria_Ponches forma = new Informe_Auditoria_Ponches("AUDITORIAPONCHES"))
+            using (Informe_Auditoria_Ponches forma = AbrirDesdeMenu<Informe_Auditoria_Ponches>("Auditoría de Ponches"))
             {
                 forma.Show();
                 Campo<DateEdit>(forma, "Fecha_desde").EditValue = new DateTime(2026, 11, 30);

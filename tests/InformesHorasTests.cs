@@ -27,43 +27,6 @@ namespace Reloj.Tests
     public class InformesHorasTests
     {
         #region Auxiliares
-        // Pulsa Imprimir, acepta los avisos (guarda sus títulos) y bombea mensajes hasta que se abre
-        // el visor; devuelve las filas que el reporte muestra, o null si no se abrió.
-        static DataTable Imprimir(Form forma, List<string> avisos = null, int segundos = 60)
-        {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            Timer reloj = new Timer { Interval = 100 };
-            reloj.Tick += (s, a) =>
-            {
-                foreach (Form abierta in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    avisos?.Add(abierta.Text);
-                    abierta.DialogResult = DialogResult.OK;
-                }
-            };
-            reloj.Start();
-            Clic(forma, "Btn_imprimir_Click");
-            Reporte_General visor = null;
-            DateTime limite = DateTime.Now.AddSeconds(segundos);
-            while (visor == null && DateTime.Now < limite)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-                visor = Application.OpenForms.OfType<Reporte_General>().FirstOrDefault();
-            }
-            reloj.Dispose();
-            if (visor == null) return null;
-            DataTable filas = ((ReportDocument)Campo<CrystalReportViewer>(visor, "visor_reporte").ReportSource).ObtenerDatos();
-            visor.Close();
-            return filas;
-        }
-
-        static T Abrir<T>(T forma) where T : Form
-        {
-            forma.Show();
-            return forma;
-        }
-
         // Período semanal 49 de 2026 (30/11 al 06/12) en Filtrar_Empleados.
         static void Semana49(Filtrar_Empleados forma)
         {
@@ -97,15 +60,13 @@ namespace Reloj.Tests
                 grid.SetRowCellValue(i, "seleccion", marcados.Contains(grid.GetRowCellValue(i, "codigo_departamento").ToString()) ? 1 : 0);
         }
 
-        static List<string> Columna(DataTable filas, string campo) => filas.Rows.Cast<DataRow>().Select(r => r[campo].ToString()).Distinct().OrderBy(x => x).ToList();
         #endregion
 
         #region Filtrar_Empleados
         [Fact]
         public void Desglose_por_tipo_de_hora_suma_las_horas_pagadas_del_periodo_por_empleado()
         {
-            Program.CargarVariables();
-            using (Filtrar_Empleados forma = Abrir(new Filtrar_Empleados("HORASTIPOHORA", "DesgloseHTipoHora")))
+            using (Filtrar_Empleados forma = AbrirDesdeMenu<Filtrar_Empleados>("Desglose Horas por Tipo"))
             {
                 Semana49(forma);
                 DataTable filas = Imprimir(forma);
@@ -120,8 +81,7 @@ namespace Reloj.Tests
         [Fact]
         public void Desglose_por_rango_de_fechas_filtra_empleados_y_tipo_de_hora()
         {
-            Program.CargarVariables();
-            using (Filtrar_Empleados forma = Abrir(new Filtrar_Empleados("HORASTIPOHORA", "DesgloseHTipoHora")))
+            using (Filtrar_Empleados forma = AbrirDesdeMenu<Filtrar_Empleados>("Desglose Horas por Tipo"))
             {
                 Fechas(forma, new DateTime(2026, 11, 30), new DateTime(2026, 12, 6));
                 Empleados(forma, "101", "102");
@@ -140,8 +100,7 @@ namespace Reloj.Tests
         [Fact]
         public void Desglose_por_empleados_muestra_cada_dia_de_los_departamentos_marcados()
         {
-            Program.CargarVariables();
-            using (Filtrar_Empleados forma = Abrir(new Filtrar_Empleados("HORASEMPLEADOS", "DesgloseHEmpleados")))
+            using (Filtrar_Empleados forma = AbrirDesdeMenu<Filtrar_Empleados>("Desglose Horas por Empleado"))
             {
                 Semana49(forma);
                 Departamentos(forma, "30");
@@ -156,8 +115,7 @@ namespace Reloj.Tests
         [Fact]
         public void Sumario_de_horas_agrupa_por_departamento_y_tipo_de_hora()
         {
-            Program.CargarVariables();
-            using (Filtrar_Empleados forma = Abrir(new Filtrar_Empleados("SUMARIOHORAS", "HourSummary")))
+            using (Filtrar_Empleados forma = AbrirDesdeMenu<Filtrar_Empleados>("Resumen de Horas"))
             {
                 Fechas(forma, new DateTime(2026, 11, 30), new DateTime(2026, 12, 6));
                 DataTable filas = Imprimir(forma);
@@ -170,8 +128,7 @@ namespace Reloj.Tests
         [Fact]
         public void Horas_extras_solo_de_empleados_que_las_tienen_permitidas()
         {
-            Program.CargarVariables();
-            using (Filtrar_Empleados forma = Abrir(new Filtrar_Empleados("HORASEXTRAS", "HorasExtras")))
+            using (Filtrar_Empleados forma = AbrirDesdeMenu<Filtrar_Empleados>("Horas Extras"))
             {
                 Semana49(forma);
                 DataTable filas = Imprimir(forma);
@@ -188,14 +145,13 @@ namespace Reloj.Tests
         [Fact]
         public void Sin_empleados_filtrados_avisa_y_no_abre_el_reporte()
         {
-            Program.CargarVariables();
-            using (Filtrar_Empleados forma = Abrir(new Filtrar_Empleados("HORASEXTRAS", "HorasExtras")))
+            using (Filtrar_Empleados forma = AbrirDesdeMenu<Filtrar_Empleados>("Horas Extras"))
             {
                 Semana49(forma);
                 Empleados(forma, "990", "990");
                 List<string> avisos = new List<string>();
 
-                Assert.Null(Imprimir(forma, avisos, 10));
+                Assert.Null(Imprimir(forma, avisos, null, 10));
                 Assert.Contains("AVISO - NO SE ENCONTRARON EMPLEADOS", avisos);
             }
         }
@@ -205,8 +161,7 @@ namespace Reloj.Tests
         [Fact]
         public void Horas_diarias_del_periodo_actual_por_departamento()
         {
-            Program.CargarVariables();
-            using (Reporte_Horas_Diarias forma = Abrir(new Reporte_Horas_Diarias("HORASDIARIAS", "HorasDiarias")))
+            using (Reporte_Horas_Diarias forma = AbrirDesdeMenu<Reporte_Horas_Diarias>("Horas Diarias"))
             {
                 Departamentos(forma, "10");
                 DataTable filas = Imprimir(forma);
@@ -220,8 +175,7 @@ namespace Reloj.Tests
         [Fact]
         public void Horario_de_empleados_del_rango_de_departamentos()
         {
-            Program.CargarVariables();
-            using (Reporte_Horas_Diarias forma = Abrir(new Reporte_Horas_Diarias("HORARIOEMPLEADOS", "HorarioEmpleados")))
+            using (Reporte_Horas_Diarias forma = AbrirDesdeMenu<Reporte_Horas_Diarias>("Horario de Empleados"))
             {
                 Filtro_Cabecera cabecera = Campo<Filtro_Cabecera>(forma, "Filtro_Cabecera");
                 Campo<CheckEdit>(cabecera, "Chk_Limitar_por_Departamentos").Checked = true;

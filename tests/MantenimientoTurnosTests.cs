@@ -29,23 +29,6 @@ namespace Reloj.Tests
         const string Tipo = "PRX";
 
         #region Auxiliares
-        /// <summary>Mientras dure, contesta los mensajes que se abran: Yes si lo ofrecen, si no OK.</summary>
-        static Timer Responder()
-        {
-            Timer reloj = new Timer { Interval = 100 };
-            reloj.Tick += (s, a) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    Button boton = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes")
-                                   ?? f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "OK");
-                    boton?.PerformClick();
-                }
-            };
-            reloj.Start();
-            return reloj;
-        }
-
         static void Invocar(object forma, string metodo, params object[] argumentos)
         {
             forma.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(forma, argumentos);

@@ -21,25 +21,6 @@ namespace Reloj.Tests
     {
         #region Auxiliares
 
-        /// <summary>Acepta (Yes/OK) los mensajes (MessageBox de Mono) que se abran y guarda sus textos.</summary>
-        static Timer Responder(List<string> textos)
-        {
-            Timer reloj = new Timer { Interval = 100 };
-            reloj.Tick += (s, a) =>
-            {
-                foreach (Form forma in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    Button boton = forma.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "OK");
-                    if (!forma.Modal || boton == null) continue;
-                    FieldInfo texto = forma.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    textos.Add(texto != null ? (string)texto.GetValue(forma) : forma.Text);
-                    boton.PerformClick();
-                }
-            };
-            reloj.Start();
-            return reloj;
-        }
-
         /// <summary>Escribe código y descripción en Mantenimiento_Reloj y pulsa Salvar.</summary>
         static void Salvar_reloj(Mantenimiento_Reloj forma, string codigo, string descripcion)
         {

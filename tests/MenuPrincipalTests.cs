@@ -1,8 +1,6 @@
-using Reloj;
 using Reloj.Mantenimientos;
-using System.Linq;
-using System.Windows.Forms;
 using Xunit;
+using static Reloj.Tests.Ayudantes;
 
 namespace Reloj.Tests
 {
@@ -11,20 +9,10 @@ namespace Reloj.Tests
         [Fact]
         public void El_menu_abre_la_seleccion_de_empleados()
         {
-            Program.CargarVariables();
-            using (Menu_Principal menu = new Menu_Principal())
+            using (Master abierta = AbrirDesdeMenu<Master>("Selección de Empleados"))
             {
-                menu.Show();
-                SimpleButtonDe(menu, "btn_Selección de Empleados").PerformClick();
-                Form abierta = Application.OpenForms.OfType<Master>().Single();
                 Assert.True(abierta.Visible);
-                abierta.Dispose();
             }
-        }
-
-        private static Button SimpleButtonDe(Form forma, string nombre)
-        {
-            return (Button)forma.Controls.Find(nombre, true).Single();
         }
     }
 }

@@ -34,34 +34,6 @@ namespace Reloj.Tests
         }
 
         #region Auxiliares
-        // Pulsa el botón y bombea mensajes hasta que termina el proceso asíncrono. Guarda las líneas
-        // del informe de resultados y el título de cada aviso, y los acepta.
-        static List<string> Ejecutar(Form forma, string manejador, List<string> avisos = null)
-        {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            List<string> informe = new List<string>();
-            Timer reloj = new Timer { Interval = 100 };
-            reloj.Tick += (s, a) =>
-            {
-                foreach (Form abierta in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (abierta is Resultados_Transferencias resultados) { informe.AddRange(resultados.lista_informe); resultados.Close(); }
-                    else if (abierta.Modal) { avisos?.Add(abierta.Text); abierta.DialogResult = DialogResult.OK; }
-                }
-            };
-            reloj.Start();
-            Clic(forma, manejador);
-            FieldInfo ejecutado = forma.GetType().GetField("ejecutado", BindingFlags.NonPublic | BindingFlags.Instance);
-            DateTime limite = DateTime.Now.AddSeconds(60);
-            do
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            } while ((bool)ejecutado.GetValue(forma) && DateTime.Now < limite);
-            reloj.Dispose();
-            return informe;
-        }
-
         // Un reloj de la terminal TERM01 con el formato dado, que lee la carpeta indicada.
         static int CrearReloj(int formato, string carpeta)
         {
