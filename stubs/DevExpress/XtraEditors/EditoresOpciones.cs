@@ -271,13 +271,20 @@ namespace DevExpress.XtraEditors
             Interno.Controls.Clear();
             foreach (var codigo in Codigos())
             {
+                // Cada ficha se mide con su texto; el editor crece hasta que quepa una línea de fichas.
+                string texto = Descripcion(codigo) + "  x";
+                Size medida = TextRenderer.MeasureText(texto, Font);
+                if (Height < medida.Height + 12)
+                    Height = medida.Height + 12;
                 var ficha = new Label
                 {
-                    Text = Descripcion(codigo) + "  x",
-                    AutoSize = true,
+                    Text = texto,
+                    AutoSize = false,
+                    Size = new Size(medida.Width + 6, medida.Height + 4),
+                    TextAlign = ContentAlignment.MiddleCenter,
                     BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle,
                     BackColor = SystemColors.Info,
-                    Margin = new Padding(2),
+                    Margin = new Padding(1),
                     Tag = codigo,
                     Cursor = Cursors.Hand
                 };
