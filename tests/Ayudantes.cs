@@ -5,6 +5,7 @@ using Funciones_Comunes.Formularios;
 using Reloj.Procesos;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
@@ -55,6 +56,14 @@ namespace Reloj.Tests
         {
             forma.GetType().GetMethod(manejador, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(forma, new object[] { null, EventArgs.Empty });
         }
+        /// <summary>Escribe en el editor como el usuario y sale de él (Validating y Validated del editor).</summary>
+        internal static void Escribir(Control editor, string texto)
+        {
+            editor.Controls.OfType<TextBox>().First().Text = texto;
+            typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { new CancelEventArgs() });
+            typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { EventArgs.Empty });
+        }
+
         /// <summary>Abre una opción del menú principal como la abre el usuario y devuelve la pantalla abierta.</summary>
         internal static T AbrirDesdeMenu<T>(string opcion) where T : Form
         {

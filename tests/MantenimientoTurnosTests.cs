@@ -1,5 +1,7 @@
 #region Librerias de clases
 using System;
+using System.Collections.Generic;
+using System.Drawing.Printing;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -87,6 +89,70 @@ namespace Reloj.Tests
             finally
             {
                 BorrarHorario();
+            }
+        }
+
+        [Fact]
+        public void Horario_nuevo_escrito_en_el_menu_se_guarda_con_incentivo_y_margen_vacios_en_cero()
+        {
+            Program.CargarVariables();
+            BorrarHorario();
+            try
+            {
+                using (Timer respuestas = Responder())
+                {
+                    // El código escrito por el usuario limpia el resto (Generar_nuevo deja las cajas numéricas vacías).
+                    using (Mantenimiento_Horarios forma = AbrirDesdeMenu<Mantenimiento_Horarios>("Horarios"))
+                    {
+                        Escribir(Campo<TextEdit>(forma, "Txt_codigo"), Horario);
+                        LlenarHorario(forma, 8, 16);
+                        Clic(forma, "Botones_Boton_Salvar_click");
+                    }
+                    DataTable turno = Sql("select incentivo, margen_tardanza from TURNO where codigo_turno = @t", "@t", Horario);
+                    Assert.Equal(new object[] { 0m, 0m }, turno.Rows[0].ItemArray.Select(Convert.ToDecimal).Cast<object>().ToArray());
+
+                    using (Mantenimiento_Horarios forma = AbrirDesdeMenu<Mantenimiento_Horarios>("Horarios"))
+                    {
+                        Escribir(Campo<TextEdit>(forma, "Txt_codigo"), Horario);
+                        Assert.Equal("PRUEBA HORARIO", Campo<TextEdit>(forma, "Txt_descripcion").Text);
+                        Assert.Equal("UPD", Campo<Funciones_Comunes.Controles.ControlBotones>(forma, "Botones").ModoRegistro);
+                    }
+                }
+            }
+            finally
+            {
+                BorrarHorario();
+            }
+        }
+
+        [Fact]
+        public void Imprimir_horario_muestra_las_horas_como_el_grid()
+        {
+            Program.CargarVariables();
+            List<List<string[]>> impresos = new List<List<string[]>>();
+            using (Timer reloj = new Timer { Interval = 100 })
+            using (Mantenimiento_Horarios forma = AbrirDesdeMenu<Mantenimiento_Horarios>("Horarios"))
+            {
+                // Cada vista previa que abre ReporteGenerico: sus filas, tomadas de la página que imprime.
+                reloj.Tick += (s, a) =>
+                {
+                    foreach (PrintPreviewDialog vista in Application.OpenForms.OfType<PrintPreviewDialog>().ToList())
+                    {
+                        Delegate pagina = (Delegate)typeof(PrintDocument).GetField("PrintPage", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(vista.Document);
+                        impresos.Add((List<string[]>)pagina.Target.GetType().GetField("filas").GetValue(pagina.Target));
+                        vista.Close();
+                    }
+                };
+                reloj.Start();
+                Escribir(Campo<TextEdit>(forma, "Txt_codigo"), "DIU");
+                GridView dias = Campo<GridView>(forma, "dgrid_horarios");
+                Clic(forma, "Botones_Boton_Imprimir_click");
+
+                Assert.Equal(2, impresos.Count);
+                string lunes = dias.GetRowCellDisplayText(1, "entrada");
+                Assert.StartsWith("08:00", lunes);
+                Assert.Contains(lunes, impresos[0][1]);
+                Assert.Contains(dias.GetRowCellDisplayText(1, "salida"), impresos[0][1]);
             }
         }
 

@@ -145,6 +145,37 @@ namespace Reloj.Tests
         }
 
         [Fact]
+        public void Supervisor_agregado_a_un_tiempo_muerto_existente_se_guarda()
+        {
+            Program.CargarVariables();
+            try
+            {
+                using (Responder())
+                using (Mantenimiento_Tiempos_Muertos forma = AbrirDesdeMenu<Mantenimiento_Tiempos_Muertos>("Tiempos Muertos"))
+                {
+                    GridView consulta = Campo<GridView>(forma, "dgrid_consulta");
+                    consulta.FocusedRowHandle = consulta.LocateByValue("codigo_tiempo_fuera", "TF01");
+                    forma.GetType().GetMethod("Dgrid_consulta_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(forma, new object[] { consulta, System.EventArgs.Empty });
+                    // TF01 ya tiene al supervisor 103: se puede quitar sin validar antes la caja del empleado.
+                    Assert.True(Campo<SimpleButton>(forma, "btn_quitar").Enabled);
+
+                    Campo<DevExpress.XtraTab.XtraTabControl>(forma, "tab_interior").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(forma, "tab_definicion_accesos");
+                    Escribir(Campo<TextEdit>(forma, "txt_codigo_empleado"), "106");
+                    Campo<SimpleButton>(forma, "btn_agregar").PerformClick();
+                    ControlBotones botones = Campo<ControlBotones>(forma, "Botones");
+                    Assert.True(botones.Hay_Cambios);
+                    Assert.True(botones.SalvarEnabled);
+                    Clic(forma, "Botones_Boton_Salvar_click");
+                }
+                Assert.Equal(new[] { "103", "106" }, Columna(Sql("select codigo_empleado from SUPERVISORTIEMPOFUERA where codigo_tiempo_fuera = 'TF01'"), "codigo_empleado"));
+            }
+            finally
+            {
+                Sql("delete from SUPERVISORTIEMPOFUERA where codigo_tiempo_fuera = 'TF01' and codigo_empleado = 106");
+            }
+        }
+
+        [Fact]
         public void Tiempo_muerto_se_guarda_con_su_supervisor_y_el_codigo_duplicado_se_rechaza()
         {
             Program.CargarVariables();

@@ -308,7 +308,7 @@ namespace Funciones_Comunes.Clases
             List<GridColumn> columnas = vista.Columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
             List<string[]> filas = new List<string[]>();
             for (int fila = 0; fila < vista.RowCount; fila++)
-                filas.Add(columnas.Select(c => Texto_celda(vista.GetRowCellValue(fila, c.FieldName))).ToArray());
+                filas.Add(columnas.Select(c => vista.GetRowCellDisplayText(fila, c.FieldName).Trim()).ToArray());
 
             string[] encabezados = columnas.Select(c => string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption).ToArray();
             List<string> titulos = new List<string> { titulo, subtitulo, subtitulo2 }.Where(t => !string.IsNullOrEmpty(t)).ToList();
@@ -333,13 +333,6 @@ namespace Funciones_Comunes.Clases
                 XtraMessageBox.Show("Ha ocurrido un error preparando la impresión.\n\nDetalles del Error:\n\n" + ex.Message,
                     "ERROR IMPRIMIENDO", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-        }
-
-        private static string Texto_celda(object valor)
-        {
-            if (valor == null || valor == DBNull.Value) return "";
-            if (valor is DateTime) return ((DateTime)valor).TimeOfDay == TimeSpan.Zero ? ((DateTime)valor).FormatoFecha(2) : ((DateTime)valor).ToString("dd/MM/yyyy HH:mm", invariante);
-            return valor.ToString().Trim();
         }
 
         private static int Imprimir_pagina(PrintPageEventArgs e, List<string> titulos, string[] encabezados, List<string[]> filas, int desde)

@@ -33,8 +33,16 @@ namespace DevExpress.XtraEditors
                     if (!Properties.AceptaCaracter(e.KeyChar))
                         e.Handled = true;
                 };
+                caja.Validating += (s, e) =>
+                {
+                    if (caja.Text == "" && Properties.MascaraNumerica)
+                        caja.Text = "0";
+                };
             }
         }
+
+        /// <summary>Con máscara numérica el texto vacío es 0, como en el editor real.</summary>
+        internal override void AsignarTexto(string texto) => base.AsignarTexto(texto == "" && Properties.MascaraNumerica ? "0" : texto);
 
         internal override Control CrearInterno() => new TextBoxMaskBox();
 

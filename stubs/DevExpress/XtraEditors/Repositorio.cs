@@ -107,6 +107,8 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>Máscara efectiva: la de MaskSettings ("mask") o la de Mask.EditMask.</summary>
         internal string MascaraEfectiva => MaskSettings.Get("mask") as string ?? Mask.EditMask;
 
+        internal bool MascaraNumerica => Mask.MaskType == XtraEditors.Mask.MaskType.Numeric && !string.IsNullOrEmpty(Mask.EditMask);
+
         /// <summary>Decide si una tecla escrita cabe en la máscara (solo dígitos o número).</summary>
         internal bool AceptaCaracter(char c)
         {
@@ -114,7 +116,7 @@ namespace DevExpress.XtraEditors.Repository
                 return true;
             if (MascaraEfectiva == "\\d+")
                 return char.IsDigit(c);
-            if (Mask.MaskType == XtraEditors.Mask.MaskType.Numeric && !string.IsNullOrEmpty(Mask.EditMask))
+            if (MascaraNumerica)
                 return char.IsDigit(c) || c == '.' || c == ',' || c == '-';
             return true;
         }

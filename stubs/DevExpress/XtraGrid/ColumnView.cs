@@ -365,6 +365,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal override void Enlazar(object fuente)
         {
             int anterior = enfocada;
+            int cantidad = RowCount;
             datos = ComoDataView(fuente);
             filtroOrigen = datos == null ? "" : datos.RowFilter;
             filaNueva = null;
@@ -373,6 +374,8 @@ namespace DevExpress.XtraGrid.Views.Base
             Refrescar();
             if (anterior != enfocada || enfocada >= 0)
                 LanzarFocusedRowChanged(anterior, enfocada);
+            if (cantidad != RowCount)
+                RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -426,9 +429,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void FiltroCambiado()
         {
-            int cantidad = RowCount;
             int anterior = enfocada;
             ConfirmarFilaNueva();
+            int cantidad = RowCount;
             ocupada++;
             try
             {
@@ -802,6 +805,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             DataRow fila = filaNueva;
             filaNueva = null;
+            int cantidad = RowCount;
             ocupada++;
             try
             {
@@ -816,6 +820,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (datos[i].Row == fila)
                     enfocada = i;
             SincronizarRejilla();
+            if (cantidad != RowCount)
+                RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public void DeleteSelectedRows()
