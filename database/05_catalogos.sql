@@ -75,13 +75,16 @@ insert into REPORTES (opcion, reporte) values
 on conflict (opcion) do nothing;
 
 insert into CARTAS (tipo_documento, opcion, descripcion, prioridad) values
-    -- Informe_Asistencia: Master y el menu pasan 'Reloj Asistencias'.
+    -- Informe_Asistencia: Master y las opciones de asistencia del menu pasan 'Reloj Asistencias'.
     -- La primera fila es la que usan las opciones sin selector (presentes, tardanza, incorrectos).
     ('Reloj Asistencias', 'Asistencia de Empleados',                           'Asistencia de Empleados', 1),
     ('Reloj Asistencias', 'Asistencia de Empleados Resumido',                  'Asistencia de Empleados Resumido', 2),
     ('Reloj Asistencias', 'Autorizacion de Trabajos en Horas Extras',          'Autorización de Trabajos en Horas Extras', 3),
     ('Reloj Asistencias', 'Ausencias Ministerio de Trabajo',                   'Ausencias Ministerio de Trabajo', 4),
     ('Reloj Asistencias', 'Tardanzas Ministerio de Trabajo',                   'Tardanzas Ministerio de Trabajo', 5),
+    -- Las dos opciones del Ministerio en el menu: cada una abre en su propio reporte.
+    ('AUSENCIASMINISTERIO', 'Ausencias Ministerio de Trabajo',                 'Ausencias Ministerio de Trabajo', 1),
+    ('TARDANZASMINISTERIO', 'Tardanzas Ministerio de Trabajo',                 'Tardanzas Ministerio de Trabajo', 1),
     -- Filtrar_Empleados y Reporte_Horas_Diarias: un tipo de documento por opcion del menu, porque
     -- cada opcion arma la formula para las tablas de sus propios reportes (con una sola fila el
     -- selector se oculta).

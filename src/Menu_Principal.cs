@@ -42,8 +42,8 @@ namespace Reloj
             Agregar_opcion(gb_reportes, "Inasistencia", () => new Informe_Asistencia("Reloj Asistencias", "Inasistencia", "I"));
             Agregar_opcion(gb_reportes, "Tardanza", () => new Informe_Asistencia("Reloj Asistencias", "Tardanza", "T"));
             Agregar_opcion(gb_reportes, "Ponches Incorrectos", () => new Informe_Asistencia("Reloj Asistencias", "Incorrectos", "C"));
-            Agregar_opcion(gb_reportes, "Ausencias Ministerio de Trabajo", () => new Informe_Asistencia("Reloj Asistencias", "AusenciaMinisterioTrabajo", "I"));
-            Agregar_opcion(gb_reportes, "Tardanzas Ministerio de Trabajo", () => new Informe_Asistencia("Reloj Asistencias", "TardanzaMinisterioTrabajo", "T"));
+            Agregar_opcion(gb_reportes, "Ausencias Ministerio de Trabajo", () => new Informe_Asistencia("AUSENCIASMINISTERIO", "AusenciaMinisterioTrabajo", "I"));
+            Agregar_opcion(gb_reportes, "Tardanzas Ministerio de Trabajo", () => new Informe_Asistencia("TARDANZASMINISTERIO", "TardanzaMinisterioTrabajo", "T"));
             Agregar_opcion(gb_reportes, "Desglose Horas por Tipo", () => new Filtrar_Empleados("HORASTIPOHORA", "DesgloseHTipoHora"));
             Agregar_opcion(gb_reportes, "Desglose Horas por Empleado", () => new Filtrar_Empleados("HORASEMPLEADOS", "DesgloseHEmpleados"));
             Agregar_opcion(gb_reportes, "Resumen de Horas", () => new Filtrar_Empleados("SUMARIOHORAS", "HourSummary"));

@@ -11,6 +11,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Funciones_Comunes.Formularios;
 using Reloj.Consultas;
+using Reloj.Controles;
 using Reloj.Reportes;
 using Xunit;
 using static Reloj.Tests.Ayudantes;
@@ -95,22 +96,22 @@ namespace Reloj.Tests
         {
             using (Informe_Asistencia forma = Asistencia("Ausencias Ministerio de Trabajo", new DateTime(2026, 12, 9), new DateTime(2026, 12, 9)))
             {
-                Campo<LookUpEdit>(forma, "combo_tipo_reporte").EditValue = "Ausencias Ministerio de Trabajo";
+                // La opción del menú abre ya en su propio reporte, sin selector.
+                Assert.Equal("Ausencias Ministerio de Trabajo", Campo<LookUpEdit>(forma, "combo_tipo_reporte").EditValue);
                 int listados = 0;
                 DataTable filas = Imprimir(forma, null, consulta =>
                 {
-                    // La consulta recibe los empleados procesados; se marca sólo el 106 y se imprime.
+                    // La consulta recibe los empleados procesados; se marcan el 104 y el 106 y se imprime.
                     if (!(consulta is ConsultaEmpleadosMinisterioTrabajo)) return;
                     GridView grid = Campo<GridView>(consulta, "dgrid_empleados");
                     listados = grid.DataRowCount;
-                    Marcar(grid, "codigo_empleado", "106");
+                    Marcar(grid, "codigo_empleado", "104", "106");
                     Clic(consulta, "Btn_imprimir_Click");
                 });
 
-                Assert.True(listados > 1);
-                DataRow fila = filas.Rows.Cast<DataRow>().Single();
-                Assert.Equal("106", fila["codigo_empleado"].ToString());
-                Assert.Equal("2026/12/09", fila["fecha"]);
+                Assert.True(listados > 2);
+                Assert.Equal(new[] { "104", "106" }, Columna(filas, "codigo_empleado"));
+                Assert.Equal(new[] { "2026/12/09" }, Columna(filas, "fecha"));
             }
         }
 
@@ -159,6 +160,37 @@ namespace Reloj.Tests
                 DataRow fila = filas.Rows.Cast<DataRow>().Single();
                 Assert.Equal("105", fila["codigo_empleado"].ToString());
                 Assert.Equal("ADMIN", fila["usuario"]);
+            }
+        }
+
+        [Fact]
+        public void Auditoria_por_departamento_solo_del_rango_o_de_los_departamentos_marcados()
+        {
+            Program.CargarVariables();
+            Sql("insert into LOGRELOJ (codigo_empleado, codigo_registro, codigo_cambio, razon, fecha, usuario, terminal) values (106, 0, '2', 'PRUEBA 2031', '2026-12-04 08:00', 'ADMIN', 'TERM01')");
+            try
+            {
+                using (Informe_Auditoria_Ponches forma = AbrirDesdeMenu<Informe_Auditoria_Ponches>("Auditoría de Ponches"))
+                {
+                    Campo<DateEdit>(forma, "Fecha_desde").EditValue = new DateTime(2026, 11, 30);
+                    Campo<DateEdit>(forma, "Fecha_hasta").EditValue = new DateTime(2026, 12, 9);
+                    Filtro_Cabecera cabecera = Campo<Filtro_Cabecera>(forma, "Filtro_Cabecera");
+                    Campo<RadioGroup>(cabecera, "Radiogroup_Empleado_Departamento").SelectedIndex = 1;
+                    Campo<CheckEdit>(cabecera, "Chk_Limitar_por_Departamentos").Checked = true;
+                    Campo<ButtonEdit>(cabecera, "Txt_codigo_desde").EditValue = "20";
+                    Campo<ButtonEdit>(cabecera, "Txt_codigo_hasta").EditValue = "20";
+                    // Rango 20-20: sólo el ponche manual del 105 (departamento 20).
+                    Assert.Equal(new[] { "105" }, Columna(Imprimir(forma), "codigo_empleado"));
+
+                    // Especificar: los marcados (30), y ya no el rango de la impresión anterior.
+                    Campo<RadioGroup>(cabecera, "RadioGroup_Rango_Especificar").SelectedIndex = 1;
+                    Marcar(Campo<GridView>(forma, "dgrid_departamentos"), "codigo_departamento", "30");
+                    Assert.Equal(new[] { "106" }, Columna(Imprimir(forma), "codigo_empleado"));
+                }
+            }
+            finally
+            {
+                Sql("delete from LOGRELOJ where razon = 'PRUEBA 2031'");
             }
         }
         #endregion

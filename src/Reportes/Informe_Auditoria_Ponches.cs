@@ -253,6 +253,7 @@ namespace Reloj.Reportes
         {
             string resultado = string.Empty;
             string departamentos = string.Empty;
+            cr_departamentos = "";
             // Index 1 filters by department. Any other index returns an empty string, so no
             // department condition is added.
             if (Filtro_Cabecera.FiltrarPor_Indice == 1)//Filtro por Departamentos.
@@ -278,6 +279,7 @@ namespace Reloj.Reportes
                             // The fragment starts with " and " because it is appended after the
                             // where clause built by Condicion_filtro.
                             resultado = " and e.codigo_departamento in(" + departamentos.TrimEnd(',') + ") " + resultado;
+                            cr_departamentos = " and ({EMPLEADO.codigo_departamento} in[" + departamentos.TrimEnd(',') + "])";
                         }
                     }
                     else//No especificar.
@@ -289,16 +291,19 @@ namespace Reloj.Reportes
                         {
                             departamentos = Valor_codigo(Filtro_Cabecera.Codigo_Desde) + " and " + Valor_codigo(Filtro_Cabecera.Codigo_Hasta) + " ";
                             resultado = " and e.codigo_departamento between " + departamentos + " " + resultado;
+                            cr_departamentos = " and ({EMPLEADO.codigo_departamento} >=" + Valor_codigo(Filtro_Cabecera.Codigo_Desde) + " and {EMPLEADO.codigo_departamento} <=" + Valor_codigo(Filtro_Cabecera.Codigo_Hasta) + ")";
                         }
                         else if (!string.IsNullOrEmpty(Filtro_Cabecera.Codigo_Desde) && string.IsNullOrEmpty(Filtro_Cabecera.Codigo_Hasta))//Hasta Vacía.
                         {
                             departamentos = Valor_codigo(Filtro_Cabecera.Codigo_Desde);
                             resultado = " and e.codigo_departamento >= " + departamentos + " " + resultado;
+                            cr_departamentos = " and ({EMPLEADO.codigo_departamento} >=" + departamentos + ")";
                         }
                         else if (string.IsNullOrEmpty(Filtro_Cabecera.Codigo_Desde) && !string.IsNullOrEmpty(Filtro_Cabecera.Codigo_Hasta))//Desde Vacía.
                         {
                             departamentos = Valor_codigo(Filtro_Cabecera.Codigo_Hasta);
                             resultado = " and e.codigo_departamento <= " + departamentos + " " + resultado;
+                            cr_departamentos = " and ({EMPLEADO.codigo_departamento} <=" + departamentos + ")";
                         }
                     }
                 }
