@@ -3,7 +3,7 @@
 -- SQL Server sin '@'. Devuelven integer (el RETURN del procedimiento) o una tabla (result set).
 -- Fechas: el programa las envia como texto 'yyyy/MM/dd' (o fecha y hora); fn_convertir_fecha las lee.
 -- Las horas de DETALLEHORA generadas por ponches llevan en id_registro el codigo del primer par de
--- HORAPONCHADA del dia; las de excepciones llevan 0 y la marca de ausencia del cierre diario -1.
+-- HORAPONCHADA del dia que las carga; las de excepciones llevan 0 y la marca de ausencia del cierre diario -1.
 -- Se puede volver a ejecutar.
 
 set client_min_messages = warning;
@@ -179,10 +179,12 @@ as $$
 $$;
 
 -- Calcula de nuevo las horas de un empleado en un dia a partir de sus pares de HORAPONCHADA:
--- descuenta el almuerzo si hay un solo par, completa las horas planeadas si falta menos que el
--- limite, agrega las horas del horario; las horas hasta las planeadas son normales (tipo 'N') y el
--- resto extras (tipo 'X' de menor porcentaje). En dia libre, feriado o dia sin horario en un turno
--- con horario, todas son extras. Devuelve las horas trabajadas.
+-- descuenta el almuerzo menos el tiempo entre los pares (nunca bajo 0), completa las horas planeadas
+-- si falta menos que el limite, agrega las horas del horario; las horas hasta las planeadas son
+-- normales (tipo 'N') y el resto extras (tipo 'X' de menor porcentaje). En dia libre, feriado o dia
+-- sin horario en un turno con horario, todas son extras. Cada par carga sus horas a su departamento
+-- y clasificacion: las normales en el orden de los pares, las extras despues. Devuelve las horas
+-- trabajadas.
 create or replace function fn_calcular_horas_dia(p_codigo_empleado numeric, p_fecha date, p_usuario varchar default null)
 returns numeric
 language plpgsql
@@ -192,10 +194,9 @@ declare
     h              record;
     v_trabajadas   numeric;
     v_pares        integer;
-    v_id           integer;
+    v_jornada      numeric;
     v_entrada      timestamp;
     v_normales     numeric;
-    v_extras       numeric;
     v_tipo_normal  integer;
     v_tipo_extra   integer;
     v_ano          integer;
@@ -204,9 +205,9 @@ begin
     delete from DETALLEHORA dh
      where dh.codigo_empleado = p_codigo_empleado and dh.fecha::date = p_fecha and dh.id_registro > 0;
 
-    select coalesce(sum(extract(epoch from hp.hora_salida - hp.hora_entrada) / 3600), 0), count(*), min(hp.codigo_registro),
-           min(hp.hora_entrada)
-      into v_trabajadas, v_pares, v_id, v_entrada
+    select coalesce(sum(extract(epoch from hp.hora_salida - hp.hora_entrada) / 3600), 0), count(*),
+           min(hp.hora_entrada), coalesce(extract(epoch from max(hp.hora_salida) - min(hp.hora_entrada)) / 3600, 0)
+      into v_trabajadas, v_pares, v_entrada, v_jornada
       from HORAPONCHADA hp
      where hp.codigo_empleado = p_codigo_empleado
        and hp.fecha_ponche::date = p_fecha
@@ -224,8 +225,8 @@ begin
     select * into e from EMPLEADO x where x.codigo_empleado = p_codigo_empleado;
     select * into h from fn_horario_dia(p_codigo_empleado, p_fecha);
 
-    if v_pares = 1 and h.almuerzo > 0 and v_trabajadas > h.almuerzo then
-        v_trabajadas := v_trabajadas - h.almuerzo;
+    if h.almuerzo > 0 and v_trabajadas > h.almuerzo then
+        v_trabajadas := v_trabajadas - greatest(h.almuerzo - greatest(v_jornada - v_trabajadas, 0), 0);
     end if;
 
     if h.completar = 'S' and h.planeada > 0 and v_trabajadas < h.planeada
@@ -242,7 +243,6 @@ begin
     else
         v_normales := 0;
     end if;
-    v_extras := v_trabajadas - v_normales;
 
     select th.codigo_tipo_hora into v_tipo_normal
       from TIPOHORA th
@@ -262,7 +262,6 @@ begin
 
     if v_tipo_extra is null then
         v_normales := v_trabajadas;
-        v_extras   := 0;
     end if;
 
     select pp.ano, pp.periodo into v_ano, v_periodo from fn_periodo_pago(e.tipo_pago, p_fecha) pp;
@@ -270,19 +269,36 @@ begin
     insert into DETALLEHORA (id_registro, codigo_empleado, codigo_tipo_hora, fecha, total_hora, total_autorizado,
                              descuento, ano, periodo, tipo_pago, estatus, codigo_turno, codigo_empresa,
                              codigo_planta, codigo_linea, codigo_departamento, clasificacion, terminal, usuario)
-    select v_id, e.codigo_empleado, t.tipo, p_fecha, t.horas,
-           case when th.necesita_autorizar = 'S' then 0 else t.horas end,
+    select min(t.id), e.codigo_empleado, t.tipo, p_fecha, sum(t.horas),
+           case when th.necesita_autorizar = 'S' then 0 else sum(t.horas) end,
            0, v_ano, v_periodo, e.tipo_pago,
            -- sin estatus asignado el dia trabajado queda PRESENTE, o TARDANZA si entro pasado el margen
            coalesce(fn_estatus_empleado(e.codigo_empleado, p_fecha),
                     case when h.laborable = 'S' and v_entrada > h.entrada + make_interval(mins => h.margen_tardanza)
                          then 'T' else 'P' end),
            e.codigo_programa,
-           e.codigo_empresa, e.codigo_planta, e.codigo_linea, e.codigo_departamento, e.clasificacion,
+           e.codigo_empresa, e.codigo_planta, e.codigo_linea, t.codigo_departamento, t.clasificacion,
            fn_terminal_sesion(), coalesce(nullif(p_usuario, ''), 'RELOJ')
-      from (values (v_tipo_normal, v_normales), (v_tipo_extra, v_extras)) as t(tipo, horas)
+      from (-- tramo de cada par en las horas del dia [inicio, fin); el ultimo llega al total calculado
+            select pr.id, pr.codigo_departamento, pr.clasificacion, x.tipo,
+                   greatest(least(pr.fin, x.hasta) - greatest(pr.inicio, x.desde), 0) as horas
+              from (select hp.codigo_registro as id,
+                           coalesce(hp.codigo_departamento, e.codigo_departamento) as codigo_departamento,
+                           coalesce(hp.clasificacion, e.clasificacion) as clasificacion,
+                           round((sum(extract(epoch from hp.hora_salida - hp.hora_entrada)) over w
+                                  - extract(epoch from hp.hora_salida - hp.hora_entrada)) / 3600, 2) as inicio,
+                           case when row_number() over w = v_pares then v_trabajadas
+                                else round(sum(extract(epoch from hp.hora_salida - hp.hora_entrada)) over w / 3600, 2) end as fin
+                      from HORAPONCHADA hp
+                     where hp.codigo_empleado = p_codigo_empleado
+                       and hp.fecha_ponche::date = p_fecha
+                       and hp.hora_entrada is not null
+                       and hp.hora_salida > hp.hora_entrada
+                    window w as (order by hp.hora_entrada, hp.codigo_registro)) pr
+                   cross join (values (v_tipo_normal, 0, v_normales), (v_tipo_extra, v_normales, v_trabajadas)) as x(tipo, desde, hasta)) t
            inner join TIPOHORA th on th.codigo_tipo_hora = t.tipo
-     where t.horas > 0;
+     where t.horas > 0
+     group by t.tipo, th.necesita_autorizar, t.codigo_departamento, t.clasificacion;
 
     return v_trabajadas;
 end;
@@ -398,7 +414,8 @@ begin
         v_dia := v_par.fecha_ponche::date;
         if p.hora - v_par.hora_entrada >= interval '5 minutes' then
             update HORAPONCHADA hp
-               set hora_salida = p.hora
+               set hora_salida = p.hora,
+                   observacion = case when hp.observacion = 'PONCHE INCOMPLETO' then '' else hp.observacion end
              where hp.codigo_registro = v_par.codigo_registro;
         end if;
     elsif exists (select 1 from HORAPONCHADA hp

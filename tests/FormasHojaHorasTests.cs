@@ -40,16 +40,41 @@ namespace Reloj.Tests
             return datos;
         }
 
-        static GridView AbrirHoja(Hoja_de_Horas hoja, DataSet empleados)
+        static GridView AbrirHoja(Hoja_de_Horas hoja, DataSet empleados, DateTime? fecha = null)
         {
             hoja.ejecutar_consulta = true;
             hoja.cantidad_empleados = empleados.Tables[0].Rows.Count;
             hoja.Dataset_empleados = empleados.Copy();
             hoja.Show();
-            Campo<DateEdit>(hoja, "Fecha_desde").EditValue = Fecha;
-            Campo<DateEdit>(hoja, "Fecha_hasta").EditValue = Fecha;
+            Campo<DateEdit>(hoja, "Fecha_desde").EditValue = fecha ?? Fecha;
+            Campo<DateEdit>(hoja, "Fecha_hasta").EditValue = fecha ?? Fecha;
             Clic(hoja, "Btn_consultar_Click");
             return Campo<GridView>(hoja, "dgrid_horas");
+        }
+
+        /// <summary>
+        /// Transfers the focused pair from the given time to another department and saves. Transferencia_Horas is modal:
+        /// while it is open, a timer fills it in as the user would and presses Aceptar.
+        /// </summary>
+        static void Transferir(Hoja_de_Horas hoja, string departamento, DateTime hora)
+        {
+            Timer reloj = new Timer { Interval = 100 };
+            reloj.Tick += (s, a) =>
+            {
+                Transferencia_Horas dialogo = Application.OpenForms.OfType<Transferencia_Horas>().FirstOrDefault();
+                if (dialogo == null || !dialogo.Visible) return;
+                reloj.Stop();
+                dialogo.CodigoDepartamento = departamento;
+                dialogo.DescripcionDepartamento = "DESTINO";
+                dialogo.FechaPantalla = hora.Date;
+                dialogo.HoraPantalla = hora;
+                dialogo.GetType().GetField("clasificacion", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialogo, "I");
+                Clic(dialogo, "Btn_aceptar_Click");
+            };
+            reloj.Start();
+            Clic(hoja, "Btn_transferir_Click");
+            reloj.Dispose();
+            Clic(hoja, "Btn_salvar_Click");
         }
 
         static void Limpiar(DataTable empleados)
@@ -93,25 +118,8 @@ namespace Reloj.Tests
                     Assert.Equal(2, vista.RowCount);
                     Assert.Equal("08:00", vista.GetRowCellValue(0, "entrada"));
 
-                    // Transferencia_Horas is modal. While it is open, a timer fills it in as the user would and presses Aceptar.
-                    Timer reloj = new Timer { Interval = 100 };
-                    reloj.Tick += (s, a) =>
-                    {
-                        Transferencia_Horas dialogo = Application.OpenForms.OfType<Transferencia_Horas>().FirstOrDefault();
-                        if (dialogo == null || !dialogo.Visible) return;
-                        reloj.Stop();
-                        dialogo.CodigoDepartamento = depto_destino;
-                        dialogo.DescripcionDepartamento = "DESTINO";
-                        dialogo.FechaPantalla = Fecha;
-                        dialogo.HoraPantalla = Fecha.AddHours(12);
-                        dialogo.GetType().GetField("clasificacion", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialogo, "I");
-                        Clic(dialogo, "Btn_aceptar_Click");
-                    };
                     vista.FocusedRowHandle = 0;
-                    reloj.Start();
-                    Clic(hoja, "Btn_transferir_Click");
-                    reloj.Dispose();
-                    Clic(hoja, "Btn_salvar_Click");
+                    Transferir(hoja, depto_destino, Fecha.AddHours(12));
                 }
 
                 using (Hoja_de_Horas hoja = new Hoja_de_Horas())
@@ -136,6 +144,43 @@ namespace Reloj.Tests
             finally
             {
                 Limpiar(lista);
+            }
+        }
+
+        [Fact]
+        public void Cierre_despues_de_transferir_descuenta_el_almuerzo_menos_la_pausa_y_carga_cada_par_a_su_departamento()
+        {
+            // 101 (departamento 10, DIU con 1 hora de almuerzo) el martes: 07:55 a 17:05 son 8.00 normales y 0.17 extras.
+            DataSet empleados = Empleados();
+            while (empleados.Tables[0].Rows.Count > 1) empleados.Tables[0].Rows.RemoveAt(1);
+            DateTime martes = Fecha.AddDays(1);
+            PonchesTests.Calendario2031(true);
+            PonchesTests.Ponchar(101, "2031/06/03 07:55", "2031/06/03 17:05");
+            // El segmento transferido se graba con el horario que el calendario del turno asigna ese día.
+            Sql("insert into SETUPPROGRAMA (codigo_programa, fecha, codigo_turno, ano, periodo, dia, estatus) values ('DIU', @f, 'DIU', 2031, 23, 3, 'A')", "@f", martes);
+            try
+            {
+                PonchesTests.Cerrar(101, martes, martes);
+                using (Hoja_de_Horas hoja = new Hoja_de_Horas())
+                {
+                    AbrirHoja(hoja, empleados, martes).FocusedRowHandle = 0;
+                    Transferir(hoja, "20", martes.AddHours(13));
+                }
+                // Los pares quedan 07:55-13:00 (10) y 13:01-17:05 (20); el minuto entre ellos cuenta para el almuerzo.
+                PonchesTests.Cerrar(101, martes, martes);
+
+                DataTable horas = Sql(@"select th.tipo_hora, dh.codigo_departamento, dh.clasificacion, dh.total_hora
+                                        from DETALLEHORA dh inner join TIPOHORA th on th.codigo_tipo_hora = dh.codigo_tipo_hora
+                                        where dh.codigo_empleado = 101 and convert(varchar(10), dh.fecha, 111) = '2031/06/03'
+                                        order by th.tipo_hora, dh.codigo_departamento");
+                Assert.Equal(new[] { "N 10 D 5.08", "N 20 I 2.92", "X 20 I 0.17" },
+                             horas.Rows.Cast<DataRow>().Select(r => string.Join(" ", r[0], r[1], r[2], Convert.ToDecimal(r[3]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture))));
+            }
+            finally
+            {
+                Sql("delete from SETUPPROGRAMA where codigo_programa = 'DIU' and fecha = @f", "@f", martes);
+                PonchesTests.BorrarHoras();
+                PonchesTests.Calendario2031(false);
             }
         }
 

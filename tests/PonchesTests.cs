@@ -74,12 +74,10 @@ namespace Reloj.Tests
         static void GrabarPonches(params decimal[] empleados)
         {
             foreach (decimal empleado in empleados)
-                foreach (string hora in new[] { " 08:00", " 17:00" })
-                    Sql("select sp_grabar_ponches(codigo_empleado => @e, fecha_h => @h, reloj => 'PRUEBA', terminal => 'TERM01', fecha_proceso => @f)",
-                        "@e", empleado, "@h", Fecha.ToString("yyyy/MM/dd") + hora, "@f", Fecha.ToString("yyyy/MM/dd"));
+                Ponchar(empleado, Fecha.ToString("yyyy/MM/dd") + " 08:00", Fecha.ToString("yyyy/MM/dd") + " 17:00");
         }
 
-        static void Calendario2031(bool crear)
+        internal static void Calendario2031(bool crear)
         {
             Sql("delete from CALENDARIOPERIODOTRABAJO where tipo_pago = 'S' and ano = 2031 and periodo = 23");
             if (crear)
@@ -94,13 +92,34 @@ namespace Reloj.Tests
             periodo.Fecha_al.EditValue = Fecha;
         }
 
-        static void BorrarHoras()
+        /// <summary>Cierre diario desde el menú para un empleado y un rango de fechas; devuelve el informe.</summary>
+        internal static List<string> Cerrar(decimal empleado, DateTime desde, DateTime hasta)
         {
-            string f = Fecha.ToString("yyyy/MM/dd");
-            Sql("delete from DETALLEHORA where convert(varchar(10), fecha, 111) = @f", "@f", f);
-            Sql("delete from HORAPONCHADA where convert(varchar(10), fecha_ponche, 111) = @f", "@f", f);
-            Sql("delete from ESTATUSEMPLEADO where convert(varchar(10), fecha_inicial, 111) = @f", "@f", f);
-            Sql("delete from PONCHE where convert(varchar(10), hora, 111) = @f", "@f", f);
+            using (Cierre_Diario forma = AbrirDesdeMenu<Cierre_Diario>("Cierre Diario"))
+            {
+                Filtro_Periodo periodo = Campo<Filtro_Periodo>(forma, "Filtro_Periodo");
+                periodo.Fecha_del.EditValue = desde;
+                periodo.Fecha_al.EditValue = hasta;
+                Campo<ButtonEdit>(forma, "Txt_codigo_empleado_desde").Text = empleado.ToString();
+                Campo<ButtonEdit>(forma, "Txt_codigo_empleado_hasta").Text = empleado.ToString();
+                return Ejecutar(forma, "Btn_aceptar_Click");
+            }
+        }
+
+        // Ponches de un empleado como los graba la transferencia: "yyyy/MM/dd HH:mm" con su fecha de proceso.
+        internal static void Ponchar(decimal empleado, params string[] horas)
+        {
+            foreach (string hora in horas)
+                Sql("select sp_grabar_ponches(codigo_empleado => @e, fecha_h => @h, reloj => 'PRUEBA', terminal => 'TERM01', fecha_proceso => @f)",
+                    "@e", empleado, "@h", hora, "@f", hora.Substring(0, 10));
+        }
+
+        internal static void BorrarHoras()
+        {
+            Sql("delete from DETALLEHORA where convert(varchar(10), fecha, 111) like '2031/06/%'");
+            Sql("delete from HORAPONCHADA where convert(varchar(10), fecha_ponche, 111) like '2031/06/%'");
+            Sql("delete from ESTATUSEMPLEADO where convert(varchar(10), fecha_inicial, 111) like '2031/06/%'");
+            Sql("delete from PONCHE where convert(varchar(10), hora, 111) like '2031/06/%'");
         }
         #endregion
 
@@ -197,21 +216,39 @@ namespace Reloj.Tests
         }
 
         [Fact]
+        public void Cierre_de_turno_nocturno_quita_la_marca_de_incompleto_al_llenar_la_salida()
+        {
+            Calendario2031(true);
+            // 103 (programa NOC): entrada de noche y salida a la mañana siguiente, dos noches.
+            Ponchar(103, "2031/06/02 22:15", "2031/06/03 06:26", "2031/06/03 22:18", "2031/06/04 06:27");
+            try
+            {
+                Cerrar(103, new DateTime(2031, 6, 2), new DateTime(2031, 6, 5));
+                DataTable pares = Sql(@"select hora_salida, observacion, cerrado from HORAPONCHADA
+                                        where codigo_empleado = 103 and convert(varchar(10), fecha_ponche, 111) like '2031/06/%' order by hora_entrada");
+                Assert.Equal(2, pares.Rows.Count);
+                Assert.All(pares.Rows.Cast<DataRow>(), par =>
+                {
+                    Assert.NotEqual(DBNull.Value, par["hora_salida"]);
+                    Assert.NotEqual("PONCHE INCOMPLETO", par["observacion"].ToString());
+                    Assert.Equal("S", par["cerrado"].ToString());
+                });
+            }
+            finally
+            {
+                BorrarHoras();
+                Calendario2031(false);
+            }
+        }
+
+        [Fact]
         public void Cierre_diario_cierra_el_dia_del_rango_de_empleados()
         {
             Calendario2031(true);
             GrabarPonches(101);
             try
             {
-                using (Cierre_Diario forma = new Cierre_Diario())
-                {
-                    forma.Show();
-                    Periodo(forma);
-                    Campo<ButtonEdit>(forma, "Txt_codigo_empleado_desde").Text = "101";
-                    Campo<ButtonEdit>(forma, "Txt_codigo_empleado_hasta").Text = "101";
-                    List<string> informe = Ejecutar(forma, "Btn_aceptar_Click");
-                    Assert.Single(informe);
-                }
+                Assert.Single(Cerrar(101, Fecha, Fecha));
                 DataTable par = Sql("select cerrado, hora_salida from HORAPONCHADA where codigo_empleado = 101 and convert(varchar(10), fecha_ponche, 111) = @f",
                                     "@f", Fecha.ToString("yyyy/MM/dd"));
                 Assert.Equal("S", par.Rows.Cast<DataRow>().Single()["cerrado"].ToString());

@@ -92,8 +92,8 @@ namespace Reloj.Mantenimientos
             tabla_horas.Columns.Add("supervisor", typeof(System.String));
             tabla_horas.Columns.Add("Comentario", typeof(System.String));
             tabla_horas.Columns.Add("clasificacion", typeof(System.String));
-            // Planned hours of the day. A transferred segment gets false, which is stored as 0, so
-            // the day's planned hours are not counted twice.
+            // Planned hours of the day. A transferred segment gets false (0) here; the save does not
+            // send it, and sp_MantenimientoHoraPonchada stores the schedule's planned hours.
             tabla_horas.Columns.Add("planeada", typeof(System.Decimal));
         }
 
