@@ -85,11 +85,11 @@ namespace Reloj.Tests
                     "@i", new DateTime(2031, 6, 2), "@f", new DateTime(2031, 6, 8));
         }
 
-        static void Periodo(Form forma)
+        static void Periodo(Form forma, DateTime desde, DateTime hasta)
         {
             Filtro_Periodo periodo = Campo<Filtro_Periodo>(forma, "Filtro_Periodo");
-            periodo.Fecha_del.EditValue = Fecha;
-            periodo.Fecha_al.EditValue = Fecha;
+            periodo.Fecha_del.EditValue = desde;
+            periodo.Fecha_al.EditValue = hasta;
         }
 
         /// <summary>Cierre diario desde el menú para un empleado y un rango de fechas; devuelve el informe.</summary>
@@ -97,9 +97,7 @@ namespace Reloj.Tests
         {
             using (Cierre_Diario forma = AbrirDesdeMenu<Cierre_Diario>("Cierre Diario"))
             {
-                Filtro_Periodo periodo = Campo<Filtro_Periodo>(forma, "Filtro_Periodo");
-                periodo.Fecha_del.EditValue = desde;
-                periodo.Fecha_al.EditValue = hasta;
+                Periodo(forma, desde, hasta);
                 Campo<ButtonEdit>(forma, "Txt_codigo_empleado_desde").Text = empleado.ToString();
                 Campo<ButtonEdit>(forma, "Txt_codigo_empleado_hasta").Text = empleado.ToString();
                 return Ejecutar(forma, "Btn_aceptar_Click");
@@ -199,7 +197,7 @@ namespace Reloj.Tests
                 using (Procesar_Ponches forma = new Procesar_Ponches { cantidad_empleados = 2, forma_externa = true, Desabilitar_empleado = true, Dataset_empleados = seleccion })
                 {
                     forma.Show();
-                    Periodo(forma);
+                    Periodo(forma, Fecha, Fecha);
                     List<string> informe = Ejecutar(forma, "Btn_aceptar_Click");
                     Assert.Equal(4, informe.Count(l => l.StartsWith("EL PONCHE SE PROCESÓ CORRECTAMENTE")));
                 }
