@@ -195,6 +195,7 @@ declare
     v_trabajadas   numeric;
     v_pares        integer;
     v_jornada      numeric;
+    v_descuento    numeric := 0;
     v_entrada      timestamp;
     v_normales     numeric;
     v_tipo_normal  integer;
@@ -226,7 +227,8 @@ begin
     select * into h from fn_horario_dia(p_codigo_empleado, p_fecha);
 
     if h.almuerzo > 0 and v_trabajadas > h.almuerzo then
-        v_trabajadas := v_trabajadas - greatest(h.almuerzo - greatest(v_jornada - v_trabajadas, 0), 0);
+        v_descuento := greatest(h.almuerzo - greatest(v_jornada - v_trabajadas, 0), 0);
+        v_trabajadas := v_trabajadas - v_descuento;
     end if;
 
     if h.completar = 'S' and h.planeada > 0 and v_trabajadas < h.planeada
@@ -282,19 +284,28 @@ begin
       from (-- tramo de cada par en las horas del dia [inicio, fin); el ultimo llega al total calculado
             select pr.id, pr.codigo_departamento, pr.clasificacion, x.tipo,
                    greatest(least(pr.fin, x.hasta) - greatest(pr.inicio, x.desde), 0) as horas
-              from (select hp.codigo_registro as id,
-                           coalesce(hp.codigo_departamento, e.codigo_departamento) as codigo_departamento,
-                           coalesce(hp.clasificacion, e.clasificacion) as clasificacion,
-                           round((sum(extract(epoch from hp.hora_salida - hp.hora_entrada)) over w
-                                  - extract(epoch from hp.hora_salida - hp.hora_entrada)) / 3600, 2) as inicio,
+              from (select pa.id, pa.codigo_departamento, pa.clasificacion,
+                           round(sum(pa.horas) over w - pa.horas, 2) as inicio,
                            case when row_number() over w = v_pares then v_trabajadas
-                                else round(sum(extract(epoch from hp.hora_salida - hp.hora_entrada)) over w / 3600, 2) end as fin
-                      from HORAPONCHADA hp
-                     where hp.codigo_empleado = p_codigo_empleado
-                       and hp.fecha_ponche::date = p_fecha
-                       and hp.hora_entrada is not null
-                       and hp.hora_salida > hp.hora_entrada
-                    window w as (order by hp.hora_entrada, hp.codigo_registro)) pr
+                                else round(sum(pa.horas) over w, 2) end as fin
+                      from (-- el almuerzo sale del par que tiene la mitad del horario (o del mas largo), sin pasar
+                            -- de sus horas; lo que sobre, del mas largo de los otros
+                            select hp.codigo_registro as id, hp.hora_entrada,
+                                   coalesce(hp.codigo_departamento, e.codigo_departamento) as codigo_departamento,
+                                   coalesce(hp.clasificacion, e.clasificacion) as clasificacion,
+                                   b.bruto - least(b.bruto, greatest(v_descuento - coalesce(sum(b.bruto) over (
+                                       order by b.mitad desc, b.bruto desc, hp.hora_entrada
+                                       rows between unbounded preceding and 1 preceding), 0), 0)) as horas
+                              from HORAPONCHADA hp
+                                   cross join lateral (
+                                       select extract(epoch from hp.hora_salida - hp.hora_entrada) / 3600 as bruto,
+                                              coalesce(h.entrada + (h.salida - h.entrada) / 2 >= hp.hora_entrada
+                                                   and h.entrada + (h.salida - h.entrada) / 2 < hp.hora_salida, false) as mitad) b
+                             where hp.codigo_empleado = p_codigo_empleado
+                               and hp.fecha_ponche::date = p_fecha
+                               and hp.hora_entrada is not null
+                               and hp.hora_salida > hp.hora_entrada) pa
+                    window w as (order by pa.hora_entrada, pa.id)) pr
                    cross join (values (v_tipo_normal, 0, v_normales), (v_tipo_extra, v_normales, v_trabajadas)) as x(tipo, desde, hasta)) t
            inner join TIPOHORA th on th.codigo_tipo_hora = t.tipo
      where t.horas > 0

@@ -148,37 +148,43 @@ namespace Reloj.Tests
         }
 
         [Fact]
-        public void Cierre_despues_de_transferir_descuenta_el_almuerzo_menos_la_pausa_y_carga_cada_par_a_su_departamento()
+        public void Cierre_despues_de_transferir_descuenta_el_almuerzo_del_par_que_lo_tiene_y_carga_cada_par_a_su_departamento()
         {
-            // 101 (departamento 10, DIU con 1 hora de almuerzo) el martes: 07:55 a 17:05 son 8.00 normales y 0.17 extras.
+            // 101 (departamento 10, DIU 08:00-17:00 con 1 hora de almuerzo): el martes se transfiere a las 13:00 al 20,
+            // el miércoles cerca del final, a las 16:50, al 30.
             DataSet empleados = Empleados();
             while (empleados.Tables[0].Rows.Count > 1) empleados.Tables[0].Rows.RemoveAt(1);
-            DateTime martes = Fecha.AddDays(1);
+            DateTime martes = Fecha.AddDays(1), miercoles = Fecha.AddDays(2);
             PonchesTests.Calendario2031(true);
-            PonchesTests.Ponchar(101, "2031/06/03 07:55", "2031/06/03 17:05");
+            PonchesTests.Ponchar(101, "2031/06/03 07:55", "2031/06/03 17:05", "2031/06/04 08:04", "2031/06/04 17:20");
             // El segmento transferido se graba con el horario que el calendario del turno asigna ese día.
-            Sql("insert into SETUPPROGRAMA (codigo_programa, fecha, codigo_turno, ano, periodo, dia, estatus) values ('DIU', @f, 'DIU', 2031, 23, 3, 'A')", "@f", martes);
+            foreach (DateTime dia in new[] { martes, miercoles })
+                Sql("insert into SETUPPROGRAMA (codigo_programa, fecha, codigo_turno, ano, periodo, dia, estatus) values ('DIU', @f, 'DIU', 2031, 23, @d, 'A')",
+                    "@f", dia, "@d", (int)dia.DayOfWeek + 1);
             try
             {
-                PonchesTests.Cerrar(101, martes, martes);
-                using (Hoja_de_Horas hoja = new Hoja_de_Horas())
-                {
-                    AbrirHoja(hoja, empleados, martes).FocusedRowHandle = 0;
-                    Transferir(hoja, "20", martes.AddHours(13));
-                }
-                // Los pares quedan 07:55-13:00 (10) y 13:01-17:05 (20); el minuto entre ellos cuenta para el almuerzo.
-                PonchesTests.Cerrar(101, martes, martes);
+                PonchesTests.Cerrar(101, martes, miercoles);
+                foreach (var (dia, depto, hora) in new[] { (martes, "20", new TimeSpan(13, 0, 0)), (miercoles, "30", new TimeSpan(16, 50, 0)) })
+                    using (Hoja_de_Horas hoja = new Hoja_de_Horas())
+                    {
+                        AbrirHoja(hoja, empleados, dia).FocusedRowHandle = 0;
+                        Transferir(hoja, depto, dia.Add(hora));
+                    }
+                // Los pares quedan 07:55-13:00 (10) y 13:01-17:05 (20), 08:04-16:50 (10) y 16:51-17:20 (30); el minuto entre
+                // ellos cuenta para el almuerzo, que sale del par que tiene la mitad del horario (12:30).
+                PonchesTests.Cerrar(101, martes, miercoles);
 
-                DataTable horas = Sql(@"select th.tipo_hora, dh.codigo_departamento, dh.clasificacion, dh.total_hora
+                DataTable horas = Sql(@"select dh.fecha, th.tipo_hora, dh.codigo_departamento, dh.clasificacion, dh.total_hora
                                         from DETALLEHORA dh inner join TIPOHORA th on th.codigo_tipo_hora = dh.codigo_tipo_hora
-                                        where dh.codigo_empleado = 101 and convert(varchar(10), dh.fecha, 111) = '2031/06/03'
-                                        order by th.tipo_hora, dh.codigo_departamento");
-                Assert.Equal(new[] { "N 10 D 5.08", "N 20 I 2.92", "X 20 I 0.17" },
-                             horas.Rows.Cast<DataRow>().Select(r => string.Join(" ", r[0], r[1], r[2], Convert.ToDecimal(r[3]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture))));
+                                        where dh.codigo_empleado = 101 and convert(varchar(10), dh.fecha, 111) between '2031/06/03' and '2031/06/04'
+                                        order by dh.fecha, th.tipo_hora, dh.codigo_departamento");
+                Assert.Equal(new[] { "03 N 10 D 4.10", "03 N 20 I 3.90", "03 X 20 I 0.17", "04 N 10 D 7.78", "04 N 30 I 0.22", "04 X 30 I 0.27" },
+                             horas.Rows.Cast<DataRow>().Select(r => string.Join(" ", Convert.ToDateTime(r[0]).ToString("dd"), r[1], r[2], r[3],
+                                                                                Convert.ToDecimal(r[4]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture))));
             }
             finally
             {
-                Sql("delete from SETUPPROGRAMA where codigo_programa = 'DIU' and fecha = @f", "@f", martes);
+                Sql("delete from SETUPPROGRAMA where codigo_programa = 'DIU' and fecha between @i and @f", "@i", martes, "@f", miercoles);
                 PonchesTests.BorrarHoras();
                 PonchesTests.Calendario2031(false);
             }
