@@ -135,9 +135,10 @@ namespace Reloj.Tests
 
         /// <summary>
         /// Pulsa Imprimir; acepta cada diálogo modal que se abre (guarda su título); la consulta del
-        /// Ministerio antes la atiende "consulta". Devuelve las filas del visor, o null si no se abrió.
+        /// Ministerio antes la atiende "consulta". Devuelve las filas del visor, o null si no se abrió;
+        /// la fórmula de selección del reporte la agrega a "formulas".
         /// </summary>
-        internal static DataTable Imprimir(Form forma, List<string> avisos = null, Action<Form> consulta = null, int segundos = 60)
+        internal static DataTable Imprimir(Form forma, List<string> avisos = null, Action<Form> consulta = null, int segundos = 60, List<string> formulas = null)
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Timer reloj = new Timer { Interval = 100 };
@@ -164,7 +165,9 @@ namespace Reloj.Tests
             }
             reloj.Dispose();
             if (visor == null) return null;
-            DataTable filas = ((ReportDocument)Campo<CrystalReportViewer>(visor, "visor_reporte").ReportSource).ObtenerDatos();
+            ReportDocument reporte = (ReportDocument)Campo<CrystalReportViewer>(visor, "visor_reporte").ReportSource;
+            formulas?.Add(reporte.RecordSelectionFormula);
+            DataTable filas = reporte.ObtenerDatos();
             visor.Close();
             return filas;
         }

@@ -179,8 +179,10 @@ namespace Reloj.Tests
                     Campo<CheckEdit>(cabecera, "Chk_Limitar_por_Departamentos").Checked = true;
                     Campo<ButtonEdit>(cabecera, "Txt_codigo_desde").EditValue = "20";
                     Campo<ButtonEdit>(cabecera, "Txt_codigo_hasta").EditValue = "20";
-                    // Rango 20-20: sólo el ponche manual del 105 (departamento 20).
-                    Assert.Equal(new[] { "105" }, Columna(Imprimir(forma), "codigo_empleado"));
+                    // Rango 20-20: sólo el ponche manual del 105 (departamento 20); Crystal compara el código como texto.
+                    List<string> formulas = new List<string>();
+                    Assert.Equal(new[] { "105" }, Columna(Imprimir(forma, formulas: formulas), "codigo_empleado"));
+                    Assert.Contains("{EMPLEADO.codigo_departamento} >='20' and {EMPLEADO.codigo_departamento} <='20'", formulas[0]);
 
                     // Especificar: los marcados (30), y ya no el rango de la impresión anterior.
                     Campo<RadioGroup>(cabecera, "RadioGroup_Rango_Especificar").SelectedIndex = 1;

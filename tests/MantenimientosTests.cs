@@ -1,5 +1,9 @@
 #region Librerias de clases
+using System;
 using System.Collections.Generic;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -141,6 +145,46 @@ namespace Reloj.Tests
             finally
             {
                 Sql("delete from TIPOHORA where descripcion in ('HORA PRUEBA 2031', 'NORMALES 2031')");
+            }
+        }
+
+        [Fact]
+        public void Imprimir_tipos_de_hora_muestra_entera_la_descripcion_de_la_columna_ancha()
+        {
+            Program.CargarVariables();
+            bool entera = false;
+            using (Timer reloj = new Timer { Interval = 100 })
+            using (Mantenimiento_Reglas_Pago forma = AbrirDesdeMenu<Mantenimiento_Reglas_Pago>("Tipos de Hora y Reglas de Pago"))
+            {
+                // La vista previa de ReporteGenerico: su página con la descripción más larga entera y sin la última letra
+                // sale distinta sólo si esa letra se imprime.
+                reloj.Tick += (s, a) =>
+                {
+                    foreach (PrintPreviewDialog vista in Application.OpenForms.OfType<PrintPreviewDialog>().ToList())
+                    {
+                        Delegate pagina = (Delegate)typeof(PrintDocument).GetField("PrintPage", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(vista.Document);
+                        string[] fila = ((List<string[]>)pagina.Target.GetType().GetField("filas").GetValue(pagina.Target)).OrderByDescending(f => f[1].Length).First();
+                        string completa = Pagina(vista.Document);
+                        fila[1] = fila[1].Substring(0, fila[1].Length - 1);
+                        entera = completa != Pagina(vista.Document);
+                        vista.Close();
+                    }
+                };
+                reloj.Start();
+                Clic(forma, "Botones_Boton_Imprimir_click");
+            }
+            Assert.True(entera);
+        }
+
+        static string Pagina(PrintDocument documento)
+        {
+            PreviewPrintController control = new PreviewPrintController();
+            documento.PrintController = control;
+            documento.Print();
+            using (MemoryStream imagen = new MemoryStream())
+            {
+                control.GetPreviewPageInfo()[0].Image.Save(imagen, ImageFormat.Png);
+                return Convert.ToBase64String(imagen.ToArray());
             }
         }
 

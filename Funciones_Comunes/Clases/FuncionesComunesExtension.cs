@@ -308,9 +308,10 @@ namespace Funciones_Comunes.Clases
             List<GridColumn> columnas = vista.Columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
             List<string[]> filas = new List<string[]>();
             for (int fila = 0; fila < vista.RowCount; fila++)
-                filas.Add(columnas.Select(c => vista.GetRowCellDisplayText(fila, c.FieldName).Trim()).ToArray());
+                filas.Add(columnas.Select(c => vista.GetRowCellValue(fila, c.FieldName) is Image ? "" : vista.GetRowCellDisplayText(fila, c.FieldName).Trim()).ToArray());
 
             string[] encabezados = columnas.Select(c => string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption).ToArray();
+            float[] anchos = columnas.Select(c => (float)Math.Max(c.Width, 1)).ToArray();
             List<string> titulos = new List<string> { titulo, subtitulo, subtitulo2 }.Where(t => !string.IsNullOrEmpty(t)).ToList();
             int siguiente = 0;
 
@@ -321,7 +322,7 @@ namespace Funciones_Comunes.Clases
                 {
                     documento.DocumentName = titulo;
                     documento.BeginPrint += (s, e) => siguiente = 0;
-                    documento.PrintPage += (s, e) => siguiente = Imprimir_pagina(e, titulos, encabezados, filas, siguiente);
+                    documento.PrintPage += (s, e) => siguiente = Imprimir_pagina(e, titulos, encabezados, anchos, filas, siguiente);
                     vista_previa.Document = documento;
                     vista_previa.Text = titulo;
                     vista_previa.WindowState = FormWindowState.Maximized;
@@ -335,12 +336,18 @@ namespace Funciones_Comunes.Clases
             }
         }
 
-        private static int Imprimir_pagina(PrintPageEventArgs e, List<string> titulos, string[] encabezados, List<string[]> filas, int desde)
+        private static int Imprimir_pagina(PrintPageEventArgs e, List<string> titulos, string[] encabezados, float[] anchos, List<string[]> filas, int desde)
         {
             Rectangle margen = e.MarginBounds;
             float y = margen.Top;
-            float ancho_columna = encabezados.Length == 0 ? margen.Width : (float)margen.Width / encabezados.Length;
+            // Cada columna toma del ancho de la página la parte que su ancho tiene en el grid.
+            float escala = anchos.Length == 0 ? 0 : margen.Width / anchos.Sum();
+            float[] izquierda = new float[anchos.Length];
+            for (int c = 1; c < anchos.Length; c++)
+                izquierda[c] = izquierda[c - 1] + anchos[c - 1] * escala;
 
+            // Cada celda en su caja de una línea; si no cabe se corta con "...".
+            using (StringFormat una_linea = new StringFormat { Trimming = StringTrimming.EllipsisCharacter })
             using (Font fuente_titulo = new Font(FontFamily.GenericSansSerif, 12, FontStyle.Bold))
             using (Font fuente_encabezado = new Font(FontFamily.GenericSansSerif, 8, FontStyle.Bold))
             using (Font fuente = new Font(FontFamily.GenericSansSerif, 8))
@@ -353,7 +360,7 @@ namespace Funciones_Comunes.Clases
                 }
                 y += 6;
                 for (int c = 0; c < encabezados.Length; c++)
-                    e.Graphics.DrawString(encabezados[c], fuente_encabezado, Brushes.Black, new RectangleF(margen.Left + c * ancho_columna, y, ancho_columna, fuente_encabezado.GetHeight(e.Graphics)));
+                    e.Graphics.DrawString(encabezados[c], fuente_encabezado, Brushes.Black, new RectangleF(margen.Left + izquierda[c], y, anchos[c] * escala - 4, fuente_encabezado.GetHeight(e.Graphics)), una_linea);
                 y += fuente_encabezado.GetHeight(e.Graphics) + 2;
                 e.Graphics.DrawLine(Pens.Black, margen.Left, y, margen.Right, y);
                 y += 3;
@@ -363,7 +370,7 @@ namespace Funciones_Comunes.Clases
                 while (fila < filas.Count && y + alto <= margen.Bottom)
                 {
                     for (int c = 0; c < encabezados.Length; c++)
-                        e.Graphics.DrawString(filas[fila][c], fuente, Brushes.Black, new RectangleF(margen.Left + c * ancho_columna, y, ancho_columna, alto));
+                        e.Graphics.DrawString(filas[fila][c], fuente, Brushes.Black, new RectangleF(margen.Left + izquierda[c], y, anchos[c] * escala - 4, alto), una_linea);
                     y += alto;
                     fila++;
                 }

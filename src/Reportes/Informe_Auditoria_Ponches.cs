@@ -291,19 +291,19 @@ namespace Reloj.Reportes
                         {
                             departamentos = Valor_codigo(Filtro_Cabecera.Codigo_Desde) + " and " + Valor_codigo(Filtro_Cabecera.Codigo_Hasta) + " ";
                             resultado = " and e.codigo_departamento between " + departamentos + " " + resultado;
-                            cr_departamentos = " and ({EMPLEADO.codigo_departamento} >=" + Valor_codigo(Filtro_Cabecera.Codigo_Desde) + " and {EMPLEADO.codigo_departamento} <=" + Valor_codigo(Filtro_Cabecera.Codigo_Hasta) + ")";
+                            cr_departamentos = " and ({EMPLEADO.codigo_departamento} >=" + Filtro_Cabecera.Codigo_Desde.Comillas() + " and {EMPLEADO.codigo_departamento} <=" + Filtro_Cabecera.Codigo_Hasta.Comillas() + ")";
                         }
                         else if (!string.IsNullOrEmpty(Filtro_Cabecera.Codigo_Desde) && string.IsNullOrEmpty(Filtro_Cabecera.Codigo_Hasta))//Hasta Vacía.
                         {
                             departamentos = Valor_codigo(Filtro_Cabecera.Codigo_Desde);
                             resultado = " and e.codigo_departamento >= " + departamentos + " " + resultado;
-                            cr_departamentos = " and ({EMPLEADO.codigo_departamento} >=" + departamentos + ")";
+                            cr_departamentos = " and ({EMPLEADO.codigo_departamento} >=" + Filtro_Cabecera.Codigo_Desde.Comillas() + ")";
                         }
                         else if (string.IsNullOrEmpty(Filtro_Cabecera.Codigo_Desde) && !string.IsNullOrEmpty(Filtro_Cabecera.Codigo_Hasta))//Desde Vacía.
                         {
                             departamentos = Valor_codigo(Filtro_Cabecera.Codigo_Hasta);
                             resultado = " and e.codigo_departamento <= " + departamentos + " " + resultado;
-                            cr_departamentos = " and ({EMPLEADO.codigo_departamento} <=" + departamentos + ")";
+                            cr_departamentos = " and ({EMPLEADO.codigo_departamento} <=" + Filtro_Cabecera.Codigo_Hasta.Comillas() + ")";
                         }
                     }
                 }

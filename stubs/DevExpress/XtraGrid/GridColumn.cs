@@ -6,6 +6,7 @@ using DevExpress.XtraGrid.Views.Base;
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Columns
 {
@@ -96,11 +97,18 @@ namespace DevExpress.XtraGrid.Columns
             set { fixedStyle = value; Avisar(); }
         }
 
-        // Una columna nueva está oculta hasta que se le pone Visible = true.
+        // Una columna nueva está oculta hasta que se le pone Visible = true; si no tiene posición va
+        // después de las visibles de su vista.
         public bool Visible
         {
             get { return visible; }
-            set { visible = value; Avisar(); }
+            set
+            {
+                if (value && !visible && visibleIndex < 0 && Vista != null)
+                    visibleIndex = Vista.Columns.Cast<GridColumn>().Where(c => c.Visible).Select(c => c.VisibleIndex).DefaultIfEmpty(-1).Max() + 1;
+                visible = value;
+                Avisar();
+            }
         }
 
         public int VisibleIndex
