@@ -134,6 +134,15 @@ namespace Reloj.Tests
         }
 
         /// <summary>
+        /// Las filas que imprime ReporteGenerico, tomadas del manejador de la página de su vista previa.
+        /// </summary>
+        internal static List<string[]> FilasImpresas(System.Drawing.Printing.PrintDocument documento)
+        {
+            Delegate pagina = (Delegate)typeof(System.Drawing.Printing.PrintDocument).GetField("PrintPage", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(documento);
+            return (List<string[]>)pagina.Target.GetType().GetField("filas").GetValue(pagina.Target);
+        }
+
+        /// <summary>
         /// Pulsa Imprimir; acepta cada diálogo modal que se abre (guarda su título); la consulta del
         /// Ministerio antes la atiende "consulta". Devuelve las filas del visor, o null si no se abrió;
         /// la fórmula de selección del reporte la agrega a "formulas".

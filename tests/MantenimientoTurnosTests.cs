@@ -1,7 +1,6 @@
 #region Librerias de clases
 using System;
 using System.Collections.Generic;
-using System.Drawing.Printing;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -138,8 +137,7 @@ namespace Reloj.Tests
                 {
                     foreach (PrintPreviewDialog vista in Application.OpenForms.OfType<PrintPreviewDialog>().ToList())
                     {
-                        Delegate pagina = (Delegate)typeof(PrintDocument).GetField("PrintPage", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(vista.Document);
-                        impresos.Add((List<string[]>)pagina.Target.GetType().GetField("filas").GetValue(pagina.Target));
+                        impresos.Add(FilasImpresas(vista.Document));
                         vista.Close();
                     }
                 };

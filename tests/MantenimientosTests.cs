@@ -162,8 +162,7 @@ namespace Reloj.Tests
                 {
                     foreach (PrintPreviewDialog vista in Application.OpenForms.OfType<PrintPreviewDialog>().ToList())
                     {
-                        Delegate pagina = (Delegate)typeof(PrintDocument).GetField("PrintPage", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(vista.Document);
-                        string[] fila = ((List<string[]>)pagina.Target.GetType().GetField("filas").GetValue(pagina.Target)).OrderByDescending(f => f[1].Length).First();
+                        string[] fila = FilasImpresas(vista.Document).OrderByDescending(f => f[1].Length).First();
                         string completa = Pagina(vista.Document);
                         fila[1] = fila[1].Substring(0, fila[1].Length - 1);
                         entera = completa != Pagina(vista.Document);
