@@ -43,6 +43,11 @@ namespace Reloj.Consultas
         /// </summary>
         DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle Espera = null;
 
+        /// <summary>
+        /// Indica si la ultima creacion de la tabla temporal termino correctamente
+        /// </summary>
+        private bool temporal_creado = false;
+
         #region [*** CONSTRUCTOR LOCAL        ***]
         /// <summary>
         /// fecha_evaluada is used unchanged both as the rango_fechas report value and inside the
@@ -176,6 +181,7 @@ namespace Reloj.Consultas
         private void Procedure_temporal_ausentes()
         {
             bool operacion_exitosa = false;
+            temporal_creado = false;
             SqlTransaction trans = null;
 
             int codigo_retorno = 0;
@@ -208,11 +214,14 @@ namespace Reloj.Consultas
                 {
                     trans.Commit();
                     funciones.CerrarConexion();
+                    temporal_creado = true;
                 }
                 else
                 {
                     trans.Rollback();
                     funciones.CerrarConexion();
+                    WaitForm.CerrarEspera(Espera);
+                    XtraMessageBox.Show(this, "Ha ocurrido un error Creando el Temporal.\n\nCódigo de retorno: " + codigo_retorno, "ERROR CREANDO TEMPORAL [SP]", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             catch (SqlException sqlException)
@@ -341,6 +350,8 @@ namespace Reloj.Consultas
                 #region [+++CÓDIGO DE IMPRIMIR EN GENERAL+++]
                 /// Creando la tabla temporal
                 Procedure_temporal_ausentes();
+                if (!temporal_creado)
+                    return;
 
                 String codigo_empleado = "";
 
