@@ -62,10 +62,8 @@ namespace Reloj.Consultas
                 else
                 {
                     consulta = @"select distinct d.codigo_departamento, d.descripcion, d.codigo_empresa
-                                         from DEPARTAMENTO d inner join USUARIO_ACCESO_DEPARTAMENTO ad 
-							                                  on d.codigo_departamento = ad.codigo_departamento
-			                                                  inner join USUARIO u on ad.codigo_usuario = u.codigo_usuario
-                                         where u.limitar_acceso_depto = 'N' and u.codigo_usuario = '" + usuario + "' " + FiltroEmpresa + " " + FiltroLinea;
+                                         from DEPARTAMENTO d
+                                         where 1 = 1 " + FiltroEmpresa + " " + FiltroLinea;
                 }
 
                 tabla_datos = consulta.EjecutarSQL();
