@@ -368,7 +368,7 @@ namespace Reloj.Controles
         {
             if (!string.IsNullOrEmpty(Txt_codigo_hasta.Text.Trim()))
             {
-                if (!string.IsNullOrEmpty(Txt_codigo_desde.Text.Trim()) && !(Convert.ToInt32(Txt_codigo_desde.Text) < Convert.ToInt32(Txt_codigo_hasta.Text)))
+                if (!string.IsNullOrEmpty(Txt_codigo_desde.Text.Trim()) && !Txt_codigo_hasta.IsModified && !(Convert.ToInt32(Txt_codigo_desde.Text) < Convert.ToInt32(Txt_codigo_hasta.Text)))
                     Txt_codigo_desde.EditValue = Txt_codigo_hasta.EditValue;
                 else if (string.IsNullOrEmpty(Txt_codigo_desde.Text.Trim()))
                     Txt_codigo_desde.EditValue = Txt_codigo_hasta.EditValue;
