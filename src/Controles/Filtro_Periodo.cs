@@ -66,8 +66,8 @@ namespace Reloj.Controles
         }
 
         /// <summary>
-        /// The period number returned is ItemIndex + 1, while the setter takes the value straight
-        /// as ItemIndex.
+        /// The period number returned is ItemIndex + 1, and the setter takes the same period
+        /// number, selecting ItemIndex value - 1.
         /// </summary>
         public string PeriodoPago
         {
@@ -92,7 +92,7 @@ namespace Reloj.Controles
 
                 if (!string.IsNullOrEmpty(value))
                 {
-                    Combo_periodo_pago.ItemIndex = Convert.ToInt32(value);
+                    Combo_periodo_pago.ItemIndex = Convert.ToInt32(value) - 1;
                 }
             }
         }
