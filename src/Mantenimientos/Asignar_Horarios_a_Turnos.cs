@@ -774,6 +774,20 @@ namespace Reloj.Mantenimientos
                     //    Realizo el cambio
                     DateTime fecha_inicial = new DateTime(Convert.ToInt32(Txt_ano.Value), 1, 1);
                     DateTime fecha_final = new DateTime(Convert.ToInt32(Txt_ano.Value), 12, 31);
+                    // Periods for the whole year are loaded here, since Periodos only covers the
+                    // days around the visible month.
+                    string comando_periodos = string.Format(@"select * from CALENDARIOPERIODOTRABAJO where tipo_pago = {0} and ano = {1}", Combo_tipo_pago.EditValue.ToString().Comillas(), Txt_ano.EditValue);
+                    DataTable tabla_periodos_ano = comando_periodos.EjecutarSQL();
+                    for (int p = 0; p < tabla_periodos_ano.Rows.Count; p++)
+                    {
+                        for (DateTime fecha = Convert.ToDateTime(tabla_periodos_ano.Rows[p]["fecha_inicial"].ToString().FormatoFecha(0)); fecha <= Convert.ToDateTime(tabla_periodos_ano.Rows[p]["fecha_final"].ToString().FormatoFecha(0)); fecha = fecha.AddDays(1))
+                        {
+                            if (!Periodos.ContainsKey(fecha.Date))
+                            {
+                                Periodos.Add(fecha.Date, Convert.ToInt32(tabla_periodos_ano.Rows[p]["periodo"]));
+                            }
+                        }
+                    }
                     // This loop covers January 1 to December 31 of Txt_ano; that is 365 or 366
                     // iterations, one procedure call per complete day.
                     for (DateTime I = fecha_inicial; I <= fecha_final; I = I.AddDays(1))
