@@ -200,7 +200,7 @@ namespace Reloj.Mantenimientos
             sbyte contador = 0;
 
             // DataRowCount covers only rows passing the active filter, so ticked rows hidden by
-            // the department filter are neither counted here nor assigned or saved.
+            // the department filter are neither counted here nor assigned.
             for (int r = 0; r < dgrid_empleados.DataRowCount; r++)
             {
                 // The check editor stores 1 for ticked and 0 for unticked, so a row counts as
@@ -392,8 +392,8 @@ namespace Reloj.Mantenimientos
 
         private void Btn_salvar_Click(object sender, EventArgs e)
         {
-            // Saving uses the current ticks, not the "updated" flag, so every ticked visible row
-            // is written, even one that never went through Asignar.
+            // Saving uses the current ticks as well as the "updated" flag, so every ticked or
+            // updated row is written, even one hidden by the filter or never passed through Asignar.
             if (!Validar_empleado_seleccionado())
             {
                 XtraMessageBox.Show(this,
@@ -407,15 +407,15 @@ namespace Reloj.Mantenimientos
 
             bool error_salvando = false;
 
-            for (int r = 0; r < dgrid_empleados.DataRowCount; r++)
+            for (int r = 0; r < dataset_empleados.Tables[0].Rows.Count; r++)
             {
                 string codigo_empleado = String.Empty;
                 string codigo_programa = String.Empty;
                 string sSQL = String.Empty;
+                DataRow fila_empleado = dataset_empleados.Tables[0].Rows[r];
 
-                if (Convert.ToInt32(dgrid_empleados.GetRowCellValue(r, "seleccion")) == 1)
+                if (Convert.ToBoolean(fila_empleado["updated"]) || Convert.ToInt32(fila_empleado["seleccion"]) == 1)
                 {
-                    DataRow fila_empleado = dgrid_empleados.GetDataRow(r);
                     codigo_empleado = fila_empleado["codigo_empleado"].ToString();
                     // codigo_programa comes from the row, which still holds the employee's loaded
                     // shift unless Asignar changed it.
