@@ -406,14 +406,14 @@ namespace Reloj.Mantenimientos
                             // instead when cantidad_empleados is 0. Any single failing query
                             // aborts the whole run.
                             error = true;
-                            XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + excepcion.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            ModificarUI(() => XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + excepcion.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Error));
 
                             return false;
                         }
                         catch (Exception excepcion)
                         {
                             error = true;
-                            XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + excepcion.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            ModificarUI(() => XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + excepcion.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Error));
 
                             return false;
                         }
