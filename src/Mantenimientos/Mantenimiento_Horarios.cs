@@ -236,7 +236,7 @@ namespace Reloj.Mantenimientos
             }
 
             nocturno = Chk_nocturno.Checked ? "S" : "N";
-            incentivo = Txt_incentivo.Text;
+            incentivo = string.IsNullOrWhiteSpace(Txt_incentivo.Text) ? "0.00" : Txt_incentivo.Text;
 
             if (Chk_nocturno.Checked)
                 limite = Hora_limite.EditValue == null ? DBNull.Value : Hora_limite.EditValue;
@@ -254,6 +254,7 @@ namespace Reloj.Mantenimientos
 
             //Obtener lo valores del grid
             vista = dgrid_horarios;
+            bool error_detalles = false;
 
             for (int i = 0; i < vista.RowCount; i++) {
 
@@ -331,7 +332,9 @@ namespace Reloj.Mantenimientos
                 };
                 //Ejecutar SP
                 funciones.EjecutarSPDS("sp_MantenimientoDiaTurno", lista_parametros, ref error, null, 0);
+                if (error) error_detalles = true;
             }
+            error = error_detalles;
         }
 
         /// <summary>
@@ -402,7 +405,7 @@ namespace Reloj.Mantenimientos
                         // 13:00 window, a discount of 1.50 is rejected.
                         total = vista.GetRowCellValue(i, "almuerzo") != null ? Convert.ToDouble(vista.GetRowCellValue(i, "almuerzo")) : 0;
 
-                        if (total > tplaneadas) {
+                        if (Chk_almuerzo.Checked && Hora_entrada.EditValue != null && Hora_salida.EditValue != null && total > tplaneadas) {
                             GbDetalles.ValidarCampo(string.Format("Para el día [ {0} ] el Descuento de Almuerzo [{1}] sobrepasa\n" + "la cantidad de horas ", vista.GetRowCellValue(i, "dia"), total.ToString("N2")) + "especificada entre la Hora Entrada y Salida de Almuerzo [" + tplaneadas.ToString("N2") + "].\n\nPor favor V E R I F I Q U E...", "AVISO - VERIFICAR DESCUENTO ALMUERZO");
                             return true;
                         }
@@ -1188,7 +1191,9 @@ namespace Reloj.Mantenimientos
                 // from it.
                 dgrid_consulta.ObtenerIndice("codigo_turno", Txt_codigo.Text);
                 Botones.IndiceSeleccionado = indice_seleccionado;
-                Botones.Hay_Cambios = false;
+                Botones.Hay_Cambios = error;
+                if (error)
+                    XtraMessageBox.Show("Ha ocurrido un error guardando los horarios del turno.", "ERROR PROCESANDO [SP]", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Botones.CambiarNuevoCancelar = false;
             }
             else {
