@@ -237,6 +237,7 @@ namespace Reloj.Mantenimientos
         // MÉTODO PARA ELIMINAR UN REGISTRO
         private void Eliminar_registro()
         {
+            if (string.IsNullOrEmpty(Txt_codigo.Text.Trim())) return;
             // DEL must be set before Validar_valores so that @Modo carries it and the existing
             // code is sent instead of 0.
             Botones.ModoRegistro = "DEL";
@@ -256,6 +257,7 @@ namespace Reloj.Mantenimientos
             }
             else
             {
+                Botones.ModoRegistro = "UPD";
                 // These return codes are shared with the save handler. Keep both lists the same if
                 // the stored procedure's codes change.
                 switch (valor_retornado)
