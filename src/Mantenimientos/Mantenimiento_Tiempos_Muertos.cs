@@ -152,10 +152,12 @@ namespace Reloj.Mantenimientos
             }
             catch (SqlException ex)
             {
+                error = true;
                 XtraMessageBox.Show(this, "Ha ocurrido un error en la operación.\n\nDetalles del Error:\n\n" + ex.Message, "ERROR PROCESANDO [SP]", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
+                error = true;
                 XtraMessageBox.Show(this, "Ha ocurrido un error en la operación.\n\nDetalles del Error:\n\n" + ex.Message, "ERROR PROCESANDO [SP]", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
@@ -169,7 +171,7 @@ namespace Reloj.Mantenimientos
                 }
                 else
                 {
-                    SQLTransaccion.Rollback();
+                    SQLTransaccion?.Rollback();
                     funciones.CerrarConexion();
                 }
             }
@@ -444,6 +446,7 @@ Si continúa los datos en proceso se perderán.
                     {
                         Ejecutar_procedure(Botones.ModoRegistro, codigo_seleccionado, descripcion, pago_minimo);
 
+                        if (!error)
                         try
                         {
                             tipo_error = "ERROR ELIMINANDO SUPERVISORES";
@@ -462,7 +465,7 @@ Si continúa los datos en proceso se perderán.
 
                         // DataRowCount counts only data rows, so index i runs from 0 to the number
                         // of supervisors minus 1.
-                        for (int i = 0; i < dgrid_empleados.DataRowCount; i++)
+                        for (int i = 0; !error && i < dgrid_empleados.DataRowCount; i++)
                         {
                             codigo = dgrid_empleados.GetRowCellValue(i, "codigo_empleado").ToString();
                             SQL = "insert into SUPERVISORTIEMPOFUERA values(@codigo_tiempo_fuera, @codigo_empleado, @usuario, @terminal, @fecha)";
@@ -478,7 +481,7 @@ Si continúa los datos en proceso se perderán.
                     {
                         Ejecutar_procedure(Botones.ModoRegistro, codigo_seleccionado, descripcion, pago_minimo);
 
-                        for (int i = 0; i < dgrid_empleados.DataRowCount; i++)
+                        for (int i = 0; !error && i < dgrid_empleados.DataRowCount; i++)
                         {
                             codigo = dgrid_empleados.GetRowCellValue(i, "codigo_empleado").ToString();
                             SQL = "insert into SUPERVISORTIEMPOFUERA values(@codigo_tiempo_fuera, @codigo_empleado, @usuario, @terminal, @fecha)";
