@@ -122,6 +122,7 @@ namespace Reloj.Mantenimientos
 
         private void Eliminar_registro()
         {
+            string modo_anterior = Botones.ModoRegistro;
             Botones.ModoRegistro = "DEL";
             lista_parametros = new SqlParameter[]
             {
@@ -132,6 +133,9 @@ namespace Reloj.Mantenimientos
 
             funciones.EjecutarSPDS("Sp_MantenimientoTIPOTURNO", lista_parametros,
                                    ref error, mostrar_mensaje: true);
+
+            if (error)
+                Botones.ModoRegistro = modo_anterior;
 
             if (!error)
             {
