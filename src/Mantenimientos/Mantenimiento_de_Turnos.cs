@@ -201,9 +201,9 @@ namespace Reloj.Mantenimientos
             // The stored procedure takes "S" or "N" flags, matching the ValueChecked and
             // ValueUnchecked settings of the check boxes.
             rotativo = chk_rotatorio.Checked? "S":"N";
-            // This needs a selected shift type, otherwise EditValue is null and ToString throws;
-            // Validar_campos_enblanco must run first to rule that out.
-            tipo_turno= combo_tipo_turno.EditValue.ToString();
+            // With no shift type selected EditValue is null and an empty string is sent;
+            // Validar_campos_enblanco rules that out before a save.
+            tipo_turno= Convert.ToString(combo_tipo_turno.EditValue);
             inactivar = chk_inactivar.Checked? "S":"N";
            
             mensaje = "";
