@@ -168,7 +168,7 @@ namespace Reloj.Mantenimientos
             {
                 for (Int32 de = 0; de < dataset_datos.Tables[0].Rows.Count; de++)
                 {
-                    if (Convert.ToInt32(dgrid_empleados.GetRowCellValue(de, "seleccion")) == 1)
+                    if (Convert.ToInt32(dataset_datos.Tables[0].Rows[de]["seleccion"]) == 1)
                     {
                         empleadosRow = dataset_empleados_seleccionados.Tables[0].NewRow();
 
@@ -193,7 +193,7 @@ namespace Reloj.Mantenimientos
                         empleadosRow["codigo_linea"] = dataset_datos.Tables[0].Rows[de]["codigo_linea"].ToString();
 
                         dataset_empleados_seleccionados.Tables[0].Rows.Add(empleadosRow);
-                        empleados_seleccionados.Add(Convert.ToInt16(dataset_datos.Tables[0].Rows[de]["codigo_empleado"]));
+                        empleados_seleccionados.Add(Convert.ToInt32(dataset_datos.Tables[0].Rows[de]["codigo_empleado"]));
                         cantidad_empleados++;
                         empleados_existen = true;
                     }
