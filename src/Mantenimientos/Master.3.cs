@@ -201,18 +201,18 @@ namespace Reloj.Mantenimientos
                     // employees checked.
                     for (int i = 0; i < dataset_datos.Tables[0].Rows.Count; i++)
                     {
-                        // Convert.ToInt16 throws OverflowException for any code above 32767, so
-                        // employee codes must fit in a short for this loop to finish.
-                        int codigo_empleado = System.Convert.ToInt16(dataset_datos.Tables[0].Rows[i]["codigo_empleado"].ToString());
+                        // Convert.ToInt32 reads the employee code as an int, matching the ids in
+                        // empleados_seleccionados.
+                        int codigo_empleado = System.Convert.ToInt32(dataset_datos.Tables[0].Rows[i]["codigo_empleado"].ToString());
                         foreach (int empleado in empleados_seleccionados)
                         {
                             if (codigo_empleado.Equals(empleado))
                             {
                                 // The flag is set both in the DataTable and through the grid so
-                                // the two stay in step, since the row index i is used as the grid
+                                // the two stay in step, with the row index i mapped to its grid
                                 // row handle.
                                 dataset_datos.Tables[0].Rows[i]["seleccion"] = 1;
-                                dgrid_empleados.SetRowCellValue(i, "seleccion", 1);
+                                dgrid_empleados.SetRowCellValue(dgrid_empleados.GetRowHandle(i), "seleccion", 1);
                                 break;
                             }
                         }

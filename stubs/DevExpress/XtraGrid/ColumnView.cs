@@ -613,6 +613,21 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>
+        /// Manejador de la fila que ocupa dataSourceIndex en la tabla de origen
+        /// (InvalidRowHandle si el filtro la oculta).
+        /// </summary>
+        public int GetRowHandle(int dataSourceIndex)
+        {
+            if (datos == null || dataSourceIndex < 0 || dataSourceIndex >= datos.Table.Rows.Count)
+                return GridControl.InvalidRowHandle;
+            DataRow fila = datos.Table.Rows[dataSourceIndex];
+            for (int i = 0; i < datos.Count; i++)
+                if (datos[i].Row == fila)
+                    return i;
+            return GridControl.InvalidRowHandle;
+        }
+
+        /// <summary>
         /// Manejador de la primera fila cuyo campo vale value (int.MinValue si ninguna).
         /// </summary>
         public int LocateByValue(string fieldName, object value, params object[] ignored)
