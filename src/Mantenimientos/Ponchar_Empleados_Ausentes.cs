@@ -58,8 +58,8 @@ namespace Reloj.Mantenimientos
             DataSet ds_estatusempleado, ds_registro_ponchado;
 
             DataSet ds_temporal = new DataSet();
-            DateTime fecha_inicio = Fecha_inicial.DateTime;
-            DateTime fecha_fin = Fecha_final.DateTime;
+            DateTime fecha_inicio = Fecha_inicial.DateTime.Date;
+            DateTime fecha_fin = Fecha_final.DateTime.Date;
 
             try
             {
@@ -270,10 +270,10 @@ namespace Reloj.Mantenimientos
             }
             catch (Exception excepcion)
             {
-                // Non-SQL failures show a box immediately, called from the worker thread, and are
+                // Non-SQL failures show a box immediately on the UI thread, and are
                 // not added to the end-of-run report.
-                XtraMessageBox.Show(this, "Ha ocurrido un error en la operación." +
-                    "\n\nDetalles del Error:\n\n" + excepcion.Message, "ERROR PROCESANDO [SP]", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ModificarUI(() => { XtraMessageBox.Show(this, "Ha ocurrido un error en la operación." +
+                    "\n\nDetalles del Error:\n\n" + excepcion.Message, "ERROR PROCESANDO [SP]", MessageBoxButtons.OK, MessageBoxIcon.Error); });
             }
             finally
             {
@@ -510,22 +510,28 @@ namespace Reloj.Mantenimientos
             // Counts the checked rows into cantidad_empleados_seleccionados, which the percent
             // calculation below divides by; returning early here keeps that divisor from being
             // zero.
-            if (Validar_empleado_seleccionado()==false)
+            bool hay_seleccion = false;
+            ModificarUI(() => { hay_seleccion = Validar_empleado_seleccionado(); });
+            if (hay_seleccion==false)
             {
                 error = true;
                 return false;
             }
+            DateTime t_hora_inicial = DateTime.MinValue; DateTime t_hora_final = DateTime.MinValue;
+            bool nocturno = false; object valor_fecha_inicial = null; object valor_fecha_final = null; int total_filas = 0;
+            ModificarUI(() => { t_hora_inicial = hora_inicial.Time; t_hora_final = hora_final.Time; nocturno = chk_nocturno.Checked;
+                valor_fecha_inicial = Fecha_inicial.EditValue; valor_fecha_final = Fecha_final.EditValue; total_filas = dgrid_empleados.RowCount; });
             // Compared as 24-hour text so that only identical times match; equal times are
             // rejected for both day and night shifts.
-            if (hora_inicial.Time.ToString("HH:mm:ss").CompareTo(hora_final.Time.ToString("HH:mm:ss")) == 0)
+            if (t_hora_inicial.ToString("HH:mm:ss").CompareTo(t_hora_final.ToString("HH:mm:ss")) == 0)
             {
                 error = true;
                 horas_iguales = true;
                 return false;
             }
 
-            DateTime fecha_inicio = DateTime.Parse(Fecha_inicial.EditValue.ToString());
-            DateTime fecha_fin = DateTime.Parse(Fecha_final.EditValue.ToString());
+            DateTime fecha_inicio = DateTime.Parse(valor_fecha_inicial.ToString());
+            DateTime fecha_fin = DateTime.Parse(valor_fecha_final.ToString());
             string codigo_empleado = string.Empty; string codigo_programa = string.Empty;
             string codigo_departamento = string.Empty; string codigo_empresa = string.Empty; string codigo_planta = string.Empty;
             string codigo_linea = string.Empty; string fecha_ponche = string.Empty; string hora_entrada = string.Empty;
@@ -538,49 +544,50 @@ namespace Reloj.Mantenimientos
             {
                 if (dataset_sin_ponches.Tables[0].Rows.Count > 0)
                 {
-                    for (int indice = 0; indice < dgrid_empleados.RowCount; indice++)
+                    for (int indice = 0; indice < total_filas; indice++)
                     {
                         // Checked before every row, so a pause set from the closing prompt holds
                         // the loop here until it is cleared; a row already handed to the stored
                         // procedure still finishes first.
                         await EstaPausado.EsperarMientrasPausadaAsync();
-                        if (Convert.ToInt32(dgrid_empleados.GetRowCellValue(indice, "seleccion")) == 1)
+                        object valor_seleccion = null; DataRow fila = null;
+                        ModificarUI(() => { valor_seleccion = dgrid_empleados.GetRowCellValue(indice, "seleccion"); fila = dgrid_empleados.GetDataRow(indice); });
+                        if (Convert.ToInt32(valor_seleccion) == 1)
                         {
-                            // Values are read from the dataset by the same index used on the grid
-                            // view, so the two stay in step only while the view shows rows in
-                            // dataset order; a user sort or filter on the grid would pair one
-                            // row's check mark with another row's data.
-                            codigo_empleado = dataset_sin_ponches.Tables[0].Rows[indice]["codigo_empleado"].ToString();
-                            codigo_programa = dataset_sin_ponches.Tables[0].Rows[indice]["codigo_programa"].ToString();
-                            codigo_departamento = dataset_sin_ponches.Tables[0].Rows[indice]["codigo_departamento"].ToString();
-                            codigo_empresa = dataset_sin_ponches.Tables[0].Rows[indice]["codigo_empresa"].ToString();
-                            codigo_planta = dataset_sin_ponches.Tables[0].Rows[indice]["codigo_planta"].ToString();
-                            codigo_linea = dataset_sin_ponches.Tables[0].Rows[indice]["codigo_linea"].ToString();
-                            DateTime dt_fecha_ponche = Convert.ToDateTime(dataset_sin_ponches.Tables[0].Rows[indice]["fecha_ponche"].ToString().FormatoFecha(0));
-                            nombre_reloj = dataset_sin_ponches.Tables[0].Rows[indice]["nombre_reloj"].ToString();
-                            supervisor = dataset_sin_ponches.Tables[0].Rows[indice]["supervisor"].ToString();
-                            comentario = dataset_sin_ponches.Tables[0].Rows[indice]["comentario"].ToString();
-                            clasificacion = dataset_sin_ponches.Tables[0].Rows[indice]["clasificacion"].ToString();
+                            // Values are read from the data row behind the same grid row handle,
+                            // so a user sort or filter on the grid keeps each check mark paired
+                            // with its own row's data.
+                            codigo_empleado = fila["codigo_empleado"].ToString();
+                            codigo_programa = fila["codigo_programa"].ToString();
+                            codigo_departamento = fila["codigo_departamento"].ToString();
+                            codigo_empresa = fila["codigo_empresa"].ToString();
+                            codigo_planta = fila["codigo_planta"].ToString();
+                            codigo_linea = fila["codigo_linea"].ToString();
+                            DateTime dt_fecha_ponche = Convert.ToDateTime(fila["fecha_ponche"].ToString().FormatoFecha(0));
+                            nombre_reloj = fila["nombre_reloj"].ToString();
+                            supervisor = fila["supervisor"].ToString();
+                            comentario = fila["comentario"].ToString();
+                            clasificacion = fila["clasificacion"].ToString();
 
-                            if (chk_nocturno.Checked)
+                            if (nocturno)
                             {
-                                DateTime dt_hora_entrada = Convert.ToDateTime(dt_fecha_ponche.FormatoFecha(0) + " " + hora_inicial.Time.ToString("hh:mm:ss tt"));
+                                DateTime dt_hora_entrada = Convert.ToDateTime(dt_fecha_ponche.FormatoFecha(0) + " " + t_hora_inicial.ToString("hh:mm:ss tt"));
                                 hora_entrada = dt_hora_entrada.FormatoFecha(14);
                                 // Night shift: the exit punch is built on the next calendar day,
                                 // so 22:00 to 06:00 on the 10th records an entry on the 10th at
                                 // 22:00 and an exit on the 11th at 06:00.
-                                DateTime dt_hora_salida = Convert.ToDateTime(dt_fecha_ponche.AddDays(1).FormatoFecha(0) + " " + hora_final.Time.ToString("hh:mm:ss tt"));
+                                DateTime dt_hora_salida = Convert.ToDateTime(dt_fecha_ponche.AddDays(1).FormatoFecha(0) + " " + t_hora_final.ToString("hh:mm:ss tt"));
                                 hora_salida = dt_hora_salida.FormatoFecha(14);
                                 fecha_ponche = dt_fecha_ponche.FormatoFecha(0);
                             }
                             else
                             {
-                                DateTime dt_hora_entrada = Convert.ToDateTime( dt_fecha_ponche.FormatoFecha(0) + " " + hora_inicial.Time.ToString("hh:mm:ss tt"));
+                                DateTime dt_hora_entrada = Convert.ToDateTime( dt_fecha_ponche.FormatoFecha(0) + " " + t_hora_inicial.ToString("hh:mm:ss tt"));
                                 hora_entrada = dt_hora_entrada.FormatoFecha(14);
                                 // Day shift: entry and exit share the punch date, which is why the
                                 // hour handlers keep the final hour from falling before the
                                 // initial hour while Nocturno is unchecked.
-                                DateTime dt_hora_salida = Convert.ToDateTime( dt_fecha_ponche.FormatoFecha(0) + " " + hora_final.Time.ToString("hh:mm:ss tt"));
+                                DateTime dt_hora_salida = Convert.ToDateTime( dt_fecha_ponche.FormatoFecha(0) + " " + t_hora_final.ToString("hh:mm:ss tt"));
                                 hora_salida = dt_hora_salida.FormatoFecha(14);
                                 fecha_ponche = dt_fecha_ponche.FormatoFecha(0);
                             }
@@ -611,15 +618,15 @@ namespace Reloj.Mantenimientos
             catch (SqlException excepcion)
             {
                 error = true;
-                XtraMessageBox.Show(this, "Ha ocurrido un error ponchando." +
-                    "\n\nDetalles del Error:\n\n" + excepcion.Message, "ERROR PONCHANDO", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ModificarUI(() => { XtraMessageBox.Show(this, "Ha ocurrido un error ponchando." +
+                    "\n\nDetalles del Error:\n\n" + excepcion.Message, "ERROR PONCHANDO", MessageBoxButtons.OK, MessageBoxIcon.Error); });
                 return false;
             }
             catch (Exception excepcion)
             {
                 error = true;
-                XtraMessageBox.Show(this, "Ha ocurrido un error ponchando." +
-                    "\n\nDetalles del Error:\n\n" + excepcion.Message, "ERROR PONCHANDO", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ModificarUI(() => { XtraMessageBox.Show(this, "Ha ocurrido un error ponchando." +
+                    "\n\nDetalles del Error:\n\n" + excepcion.Message, "ERROR PONCHANDO", MessageBoxButtons.OK, MessageBoxIcon.Error); });
                 return false;
             }
             return true;
