@@ -212,8 +212,8 @@ namespace Reloj.Mantenimientos
         /// </summary>
         private void Salvar_datos()
         {
-            DateTime fecha_desde = Fecha_desde.DateTime;
-            DateTime fecha_hasta = Fecha_hasta.DateTime;
+            DateTime fecha_desde = Fecha_desde.DateTime.Date;
+            DateTime fecha_hasta = Fecha_hasta.DateTime.Date;
             string fecha = string.Empty;
             string codigo_empleado = string.Empty;
 
@@ -460,8 +460,8 @@ namespace Reloj.Mantenimientos
                         {
                             try
                             {
-                                codigo_empleado = dataset_dias_libres.Tables[0].Rows[i]["codigo_empleado"].ToString();
-                                codigo_registro = dataset_dias_libres.Tables[0].Rows[i]["codigo_registro"].ToString();
+                                codigo_empleado = Convert.ToString(dgrid_diasLibres_empleados.GetRowCellValue(i, "codigo_empleado"));
+                                codigo_registro = Convert.ToString(dgrid_diasLibres_empleados.GetRowCellValue(i, "codigo_registro"));
 
                                 string sqlcommand = @"delete DIALIBREEMPLEADO where codigo_registro = " + codigo_registro.Comillas() + @"
                                                    and codigo_empleado = " + codigo_empleado.Comillas();
