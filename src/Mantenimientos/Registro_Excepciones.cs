@@ -331,12 +331,12 @@ namespace Reloj.Mantenimientos
                             catch (SqlException ex)
                             {
                                 error = true;
-                                DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + ex.Message, "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                ModificarUI(() => DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + ex.Message, "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error));
                             }
                             catch (Exception ex)
                             {
                                 error = true;
-                                DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + ex.Message, "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                ModificarUI(() => DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + ex.Message, "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error));
                             }
 
                             await Task.Delay(90);
@@ -421,7 +421,7 @@ namespace Reloj.Mantenimientos
                                 }
 
                                 error = true;
-                                DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + ex.Message, "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                ModificarUI(() => DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + ex.Message, "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error));
                             }
                             catch (Exception ex)
                             {
@@ -429,7 +429,7 @@ namespace Reloj.Mantenimientos
                                 if (!string.IsNullOrEmpty(mensaje))
                                     lista_informe_resultados.Add(mensaje);
                                 error = true;
-                                DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + ex.Message, "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                ModificarUI(() => DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + ex.Message, "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error));
                             }
 
                             // Cancellation is checked after each record, so at most one more save
@@ -443,12 +443,12 @@ namespace Reloj.Mantenimientos
                         catch (SqlException ex)
                         {
                             error = true;
-                            DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + ex.Message, "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            ModificarUI(() => DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + ex.Message, "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error));
                         }
                         catch (Exception ex)
                         {
                             error = true;
-                            DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + ex.Message, "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            ModificarUI(() => DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n" + ex.Message, "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error));
                         }
                     }
                     // Checked again after each day so a cancel also stops the loop between days.
