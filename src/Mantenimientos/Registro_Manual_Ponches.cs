@@ -305,7 +305,7 @@ namespace Reloj.Mantenimientos
 
             // When the task returns, execution is back on the UI thread, so the status messages
             // and report dialogs below run there.
-            if (tarea)//Todo Termino Satisfactoriamente
+            if (tarea && !error)//Todo Termino Satisfactoriamente
             {
                 //Grupo de mensajes
                 Mostrar_mensaje_estatus(3);
@@ -487,7 +487,7 @@ namespace Reloj.Mantenimientos
                         // of the success one. The loop still continues with the remaining
                         // employees.
                         error = true;
-                        XtraMessageBox.Show(this, $"Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n{er.Message}", "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        ModificarUI(() => XtraMessageBox.Show(this, $"Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n{er.Message}", "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error));
                     }
                     catch (Exception er)
                     {
@@ -495,7 +495,7 @@ namespace Reloj.Mantenimientos
                         if (!string.IsNullOrEmpty(mensaje)) lista_informe_resultados.Add(mensaje);
 
                         error = true;
-                        XtraMessageBox.Show(this, $"Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n{er.Message}", "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        ModificarUI(() => XtraMessageBox.Show(this, $"Ha ocurrido un error en el proceso.\n\nDetalles del error:\n\n{er.Message}", "AVISO - ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error));
                     }
 
                 }//fin del for
