@@ -158,12 +158,12 @@ namespace Reloj.Mantenimientos {
                     if (!string.IsNullOrEmpty(informe)) lista_informe_resultados.Add(informe);
                 }
                 error = true;
-                XtraMessageBox.Show(this, "Ha ocurrido un error  en la operación." + "\n\nDetalles del Error:\n\n" + ex.Errors[0].Message, "ERROR PROCESANDO [SP]", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ModificarUI(() => XtraMessageBox.Show(this, "Ha ocurrido un error  en la operación." + "\n\nDetalles del Error:\n\n" + ex.Errors[0].Message, "ERROR PROCESANDO [SP]", MessageBoxButtons.OK, MessageBoxIcon.Error));
             } catch(Exception ex) {
                 string informe = "Error : " + ex.Message;
                 if (!string.IsNullOrEmpty(informe)) lista_informe_resultados.Add(informe);
                 error = true;
-                XtraMessageBox.Show(this, "Ha ocurrido un error en la operación. " + "\n\nDetalles del Error:\n\n" + ex.Message, "ERROR PROCESANDO [SP]", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ModificarUI(() => XtraMessageBox.Show(this, "Ha ocurrido un error en la operación. " + "\n\nDetalles del Error:\n\n" + ex.Message, "ERROR PROCESANDO [SP]", MessageBoxButtons.OK, MessageBoxIcon.Error));
             } finally {
                 // Only a return value of 0 from the procedure commits. Any other value, and any
                 // exception, rolls back that employee's transaction, so each employee is
@@ -476,6 +476,7 @@ namespace Reloj.Mantenimientos {
         #region EVENTOS DE CONTROLES
 
         private void Fecha_inicial_EditValueChanged(object sender, EventArgs e) {
+            contador_existencia_datos = 0;
             // The text "Indicar Fecha" is the editor's NullText, so this comparison is skipped
             // while the other date is empty. When the start date moves past the end date, the end
             // date is pulled forward to match, which keeps start ≤ end.
@@ -493,6 +494,7 @@ namespace Reloj.Mantenimientos {
         }
 
         private void Fecha_final_EditValueChanged(object sender, EventArgs e) {
+            contador_existencia_datos = 0;
             // This mirrors the start-date handler: an end date earlier than the start date pulls
             // the start date back to match.
             if (!string.IsNullOrEmpty(Fecha_inicial.Text) && !Fecha_inicial.Text.Equals("Indicar Fecha"))
