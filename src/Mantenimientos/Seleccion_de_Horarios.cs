@@ -49,6 +49,9 @@ namespace Reloj.Mantenimientos
 
         private void Combo_horarios_EditValueChanged(object sender, EventArgs e)
         {
+            if (Combo_horario.EditValue == null)
+                return;
+
             Cargar_datos(Combo_horario.EditValue.ToString());
         }
 
@@ -126,11 +129,13 @@ namespace Reloj.Mantenimientos
             // Must run before the query, because the query filters on valor_dia.
             Validar_dia_semana();
 
+            string filtro_dia = todo_el_mes ? "" : "and dia = " + valor_dia.ToString().Comillas();
+
             // dia is converted to varchar so the loop below can replace the number with a day name
             // in the same column.
             comando = $@"select convert(varchar(10), dia) as dia, entrada, salida
                                 from HORAXDIATURNO where codigo_turno = {codigo_turno.Comillas()}
-                                                 and dia = {valor_dia.ToString().Comillas()}";
+                                                 {filtro_dia}";
 
             tabla_datos = comando.EjecutarSQL();
 
