@@ -46,6 +46,11 @@ namespace Reloj.Mantenimientos
         SuperToolTip superTooltip = new SuperToolTip();
         SuperToolTipSetupArgs parametros = new SuperToolTipSetupArgs();
 
+        /// <summary>
+        /// Iconos del título del superTip (0 añadir, 1 cancelar), creados una sola vez.
+        /// </summary>
+        Icon[] iconos_titulo = new Icon[2];
+
         public Setup_Ruta_Reloj()
         {
             InitializeComponent();
@@ -95,10 +100,13 @@ namespace Reloj.Mantenimientos
                     parametros.Contents.Text = "Pulsar el botón para cancelar los cambios en el Registro.";
 
                     // The image collection needs index 1 for the reset icon and index 0 for the
-                    // add icon. A new HICON is created on every switch and is never destroyed
-                    // here.
-                    bitmap = new Bitmap(ColeccionImagenes2.Images[1]);
-                    parametros.Title.Icon = Icon.FromHandle(bitmap.GetHicon());
+                    // add icon. Each HICON is created on the first switch and reused after.
+                    if (iconos_titulo[1] == null)
+                    {
+                        bitmap = new Bitmap(ColeccionImagenes2.Images[1]);
+                        iconos_titulo[1] = Icon.FromHandle(bitmap.GetHicon());
+                    }
+                    parametros.Title.Icon = iconos_titulo[1];
                     superTooltip.Setup(parametros);
                     Btn_nuevo.SuperTip = superTooltip;
 
@@ -115,8 +123,12 @@ namespace Reloj.Mantenimientos
                     parametros.Title.Text = "Añadie Registro";
                     parametros.Contents.Text = "Añade un registro Nuevo.";
 
-                    bitmap = new Bitmap(ColeccionImagenes2.Images[0]);
-                    parametros.Title.Icon = Icon.FromHandle(bitmap.GetHicon());
+                    if (iconos_titulo[0] == null)
+                    {
+                        bitmap = new Bitmap(ColeccionImagenes2.Images[0]);
+                        iconos_titulo[0] = Icon.FromHandle(bitmap.GetHicon());
+                    }
+                    parametros.Title.Icon = iconos_titulo[0];
                     superTooltip.Setup(parametros);
                     Btn_nuevo.SuperTip = superTooltip;
 
@@ -691,10 +703,9 @@ namespace Reloj.Mantenimientos
 
                     // Mensaje del Error //
                     XtraMessageBox.Show(this, "Ha ocurrido un error en la operación:\n\nDetalles del Error:\n\n" + mensaje, "ERROR PROCESANDO [SP]", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    // After a rejected save the editor is cleared, so the user's input is lost.
-                    // Generar_nuevo has just set EditValue to null, so Cargar_consulta's ToString
-                    // call ends in its own catch block.
-                    Generar_nuevo();
+                    // After a rejected save the user's input is kept so it can be corrected,
+                    // and the terminal stays selected for Cargar_consulta.
+                    Verificar_cambios();
                     Cargar_consulta();
                     Cargar_ConsultaGeneral();
                 }
