@@ -87,11 +87,8 @@ namespace Reloj.Mantenimientos
                     {
                         // mendiante la consulta de todos los departamentos
                         comando = @"select top 1 d.codigo_departamento as codigo, d.descripcion
-                                         from DEPARTAMENTO d inner join USUARIO_ACCESO_DEPARTAMENTO ad 
-				                         on d.codigo_departamento = ad.codigo_departamento
-		                                 inner join USUARIO u on ad.codigo_usuario = u.codigo_usuario
-                                         where u.limitar_acceso_depto = 'N' and u.codigo_usuario = '" + Variables.Codigo_usuario?.Replace("'", "''") + @"' and 
-                                         d.codigo_empresa = " + Variables.Codigo_empresa.Comillas() + " and d.codigo_planta = " + Variables.Codigo_planta + @" and 
+                                         from DEPARTAMENTO d
+                                         where d.codigo_empresa = " + Variables.Codigo_empresa.Comillas() + " and d.codigo_planta = " + Variables.Codigo_planta + @" and 
                                          d.codigo_departamento = " + Txt_codigo_departamento.EditValue;
                     }
                     tabla = comando.EjecutarSQL();
