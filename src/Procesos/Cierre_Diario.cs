@@ -312,7 +312,7 @@ namespace Reloj.Procesos
                         new SqlParameter("@empleado_final", funciones.Convertir_String_a_null(empleado_final))
                     };
 
-                    funciones.EjecutarSP(@"sp_Seleccionar_Empleados_Cierre_Diario", lista_parametros, ref error, x => tabla_resultado_datos = x, 0);
+                    funciones.EjecutarSP(@"sp_Seleccionar_Empleados_Cierre_Diario", lista_parametros, ref error, x => tabla_resultado_datos.Merge(x), 0);
                 }
 
                 DataView vista_codigos = new DataView(tabla_resultado_datos);
