@@ -77,6 +77,7 @@ namespace Reloj.Procesos
         private bool error = false;
         private bool Estatus_conexion_externa = false;
         private bool cancelado = false;
+        private int indice_reloj = 0;
         private System.ComponentModel.IContainer components = null;
 
         public Transferir_Ponches()
@@ -754,13 +755,13 @@ namespace Reloj.Procesos
                         //**fin de TOKEN **//
                         ruta_reloj = Dgrid_Reloj.GetRowCellValue(indice, "ruta_reloj").ToString().Trim();
                         contador_reloj++;
-                        // The format is read from tablaReloj by the same index as the grid row.
-                        // This matches only while the grid is neither sorted nor filtered.
-                        formato = Convert.ToInt32(tablaReloj.Rows[indice]["formato"].ToString().Trim());
+                        // The format is read from the same grid row as the path.
+                        formato = Convert.ToInt32(Dgrid_Reloj.GetRowCellValue(indice, "formato").ToString().Trim());
+                        indice_reloj = indice;
 
                         // These formats may live on an external SQL Server. The connection is
                         // opened before the read, and a failure ends the run with error set.
-                        if ((formato == 24 || formato == 30 || formato == 34 || formato == 44 || formato == 45) && tablaReloj.Rows[indice]["base_datos_externa"].ToString().Trim() == "S")
+                        if ((formato == 15 || formato == 24 || formato == 28 || formato == 30 || formato == 34 || formato == 36 || formato == 37 || formato == 40 || formato == 42 || formato == 43 || formato == 44 || formato == 45) && Dgrid_Reloj.GetRowCellValue(indice, "base_datos_externa").ToString().Trim() == "S")
                         {
                             ServidorExterno = Dgrid_Reloj.GetRowCellValue(indice, "nombre_servidor_externo").ToString();
                             BaseDatosExterna = Dgrid_Reloj.GetRowCellValue(indice, "nombre_base_datos_externa").ToString();
@@ -966,7 +967,7 @@ namespace Reloj.Procesos
                 {
                     case 15:
                     case 24:
-                        if (Dgrid_Reloj.GetFocusedRowCellValue("base_datos_externa").ToString() == "S")
+                        if (Dgrid_Reloj.GetRowCellValue(indice_reloj, "base_datos_externa").ToString() == "S")
                         {
                             // This query reads the ATDRECORD table of the external database named
                             // on the clock row. The one below reads the table named in ruta_reloj.
@@ -1018,7 +1019,7 @@ namespace Reloj.Procesos
                     case 34:
                         comando = "SELECT He.HDATE AS CHECKTIME, He.CODE AS CODIGO_EMPLEADO, He.[clock-name] AS TERMINAL " +
                                          "FROM " + ruta_archivo + " HE " + @"WHERE convert(varchar(10),He.HDATE,111) = " + FuncionesComunesExtension.Comillas(FechaTransferir.FormatoFecha(0)) + @"
-                                         --and upper(left(ltrim(HE.[clock-name]),5)) = " + FuncionesComunesExtension.Comillas(Dgrid_Reloj.GetFocusedRowCellValue("codigo_reloj").ToString().Trim()) + @" 
+                                         --and upper(left(ltrim(HE.[clock-name]),5)) = " + FuncionesComunesExtension.Comillas(Dgrid_Reloj.GetRowCellValue(indice_reloj, "codigo_reloj").ToString().Trim()) + @" 
                                          ORDER BY He.HDATE, convert(varchar(10),He.CODE)";
                         break;
                     case 36:
@@ -1034,7 +1035,7 @@ namespace Reloj.Procesos
                     case 39:
                         comando = @"SELECT date as checktime, userid as codigo_empleado, ifnull(att_in,'') as ponche1, ifnull(att_break,'') as ponche2,
                                          ifnull(att_resume,'') as ponche3,ifnull(att_out,'') as ponche4,'hostname' as terminal FROM attendance 
-                                         WHERE ((att_in is not null) or (att_break is not null) or (att_resume is not null) or (att_resume is not null))
+                                         WHERE ((att_in is not null) or (att_break is not null) or (att_resume is not null) or (att_out is not null))
                                          and date_format(date,'%Y/%m/%d') = " + FuncionesComunesExtension.Comillas(FechaTransferir.FormatoFecha(0));
                         // An employee code typed on screen narrows the format 39 query. With
                         // numerobatch import on, the filter uses that employee's numerobatch
@@ -1165,16 +1166,12 @@ namespace Reloj.Procesos
                 {
                     // A clock marked "S" is queried on its external server through CadenaConexion.
                     // Other clocks are queried on the application's own database.
-                    if (Dgrid_Reloj.GetFocusedRowCellValue("base_datos_externa").ToString() == "S")
+                    if (Dgrid_Reloj.GetRowCellValue(indice_reloj, "base_datos_externa").ToString() == "S")
                     {
-                        if (string.IsNullOrEmpty(CadenaConexion)) ConexionExterna();
-                        else
-                        {
-                            // The external reader takes its connection string from this static
-                            // field.
-                            FuncionesComunes.CadenaConexionExternaSQL = CadenaConexion;
-                            RsPonches = FuncionesComunesExtension.EjecutarSQLExterno(comando);
-                        }
+                        // The external reader takes its connection string from this static
+                        // field, which Transferir set for this clock.
+                        FuncionesComunes.CadenaConexionExternaSQL = CadenaConexion;
+                        RsPonches = FuncionesComunesExtension.EjecutarSQLExterno(comando);
                     }
                     else
                     {
@@ -1247,7 +1244,7 @@ namespace Reloj.Procesos
                                             {
                                                 Buscar_CodigoEmpleado("numerobatch");
                                             }
-                                            Terminal = Dgrid_Reloj.GetFocusedRowCellValue("codigo_reloj").ToString();
+                                            Terminal = Dgrid_Reloj.GetRowCellValue(indice_reloj, "codigo_reloj").ToString();
                                             if (string.IsNullOrEmpty(Terminal))
                                                 Terminal = Variables.Terminal;
 
@@ -1499,7 +1496,7 @@ namespace Reloj.Procesos
                                             }
                                             break;
                                         case 13:
-                                            reloj = Dgrid_Reloj.GetFocusedRowCellValue("codigo_reloj").ToString();
+                                            reloj = Dgrid_Reloj.GetRowCellValue(indice_reloj, "codigo_reloj").ToString();
                                             CodigoEmpleado = linea.Split(',')[5].Trim();
                                             fecha = linea.Split(',')[16].Trim();
                                             hora = linea.Split(',')[17].Trim();
@@ -1527,6 +1524,11 @@ namespace Reloj.Procesos
                                                 fecha = dia + '/' + mes + '/' + ano;
                                                 Fecha_Ponche = fecha;
                                                 Hora_Ponche = fecha.FormatoFecha(0) + " " + Hora_Ponche;
+                                                // With an employee filter, or when opened from another
+                                                // screen, a line dated outside the Del–Al range is skipped
+                                                // before its entry or exit is saved.
+                                                if (forma_externa || (!string.IsNullOrEmpty(Txt_codigo_empleado.Text.Trim()) && Convert.ToInt32(Txt_codigo_empleado.Text.Trim()) > 0))
+                                                    Transferir_Ponche = ((Convert.ToDateTime(fecha.FormatoFecha(0)).Date >= Convert.ToDateTime(Fecha_del.DateTime.FormatoFecha(0)).Date) && (Convert.ToDateTime(fecha.FormatoFecha(0)).Date <= Convert.ToDateTime(Fecha_al.DateTime.FormatoFecha(0)).Date)) ? true : false;
                                             }
                                             break;
                                         case 14:
@@ -1816,7 +1818,7 @@ namespace Reloj.Procesos
                                     {
                                         if (!forma_externa)
                                         {
-                                            if (!string.IsNullOrEmpty(Txt_codigo_empleado.Text.Trim()) && Convert.ToInt16(Txt_codigo_empleado.Text.Trim()) > 0)
+                                            if (!string.IsNullOrEmpty(Txt_codigo_empleado.Text.Trim()) && Convert.ToInt32(Txt_codigo_empleado.Text.Trim()) > 0)
                                             {
                                                 // The filter compares text. A code written "00123"
                                                 // in the file does not match "123" typed on screen.
@@ -1839,16 +1841,16 @@ namespace Reloj.Procesos
                                                             {
                                                                 if (formato == 13)
                                                                 {
-                                                                    // For format 13 the range check is done here, after
-                                                                    // the entry has already been saved on the first
-                                                                    // pass.
+                                                                    // For format 13 the range was already checked when
+                                                                    // the line was read, so this check leaves the flag
+                                                                    // set.
                                                                     Transferir_Ponche = ((Convert.ToDateTime(fecha.FormatoFecha(0)).Date >= Convert.ToDateTime(Fecha_del.DateTime.FormatoFecha(0)).Date) && (Convert.ToDateTime(fecha.FormatoFecha(0)).Date <= Convert.ToDateTime(Fecha_al.DateTime.FormatoFecha(0)).Date)) ? true : false;
                                                                     // The exit is moved to the next day when it falls on
                                                                     // the same date as the entry but at an earlier hour.
                                                                     // For example, an entry at 22.00 with an exit at
                                                                     // 06.00 on "01/15/2023" becomes an exit on
                                                                     // 01/16/2023 at 06:00.
-                                                                    if (Convert.ToDateTime(Fecha_Final.FormatoFecha(0)).Date == Convert.ToDateTime(fecha.FormatoFecha(0)) && Convert.ToDouble(Hora_Final) < Convert.ToDouble(hora))
+                                                                    if (new DateTime(Convert.ToInt32(Fecha_Final.Substring(6, 4)), Convert.ToInt32(Fecha_Final.Substring(0, 2)), Convert.ToInt32(Fecha_Final.Substring(3, 2))) == Convert.ToDateTime(fecha.FormatoFecha(0)).Date && Convert.ToDouble(Hora_Final) < Convert.ToDouble(hora))
                                                                     {
                                                                         // Fecha_Final is read as mm/dd/yyyy: the year is at
                                                                         // 6-9, the month at 0-1 and the day at 3-4.
@@ -1867,9 +1869,9 @@ namespace Reloj.Procesos
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (formato == 14)
+                                                                    if (formato == 14 || formato == 35)
                                                                     {
-                                                                        // For format 14 the end field holds the date in
+                                                                        // For formats 14 and 35 the end field holds the date in
                                                                         // characters 0-9 and hh:mm in characters 11-15.
                                                                         Hora_Ponche = Hora_Final.Substring(0, 10).FormatoFecha(0) + " " + Hora_Final.Substring(11, 5).Trim();
                                                                         Fecha_Ponche = Hora_Final.Substring(0, 10).Trim();
@@ -1902,7 +1904,7 @@ namespace Reloj.Procesos
                                                         {
                                                             if (formato == 13)
                                                             {
-                                                                if (Convert.ToDateTime(Fecha_Final.FormatoFecha(0)).Date == Convert.ToDateTime(fecha.FormatoFecha(0)) && Convert.ToDouble(Hora_Final) < Convert.ToDouble(hora))
+                                                                if (new DateTime(Convert.ToInt32(Fecha_Final.Substring(6, 4)), Convert.ToInt32(Fecha_Final.Substring(0, 2)), Convert.ToInt32(Fecha_Final.Substring(3, 2))) == Convert.ToDateTime(fecha.FormatoFecha(0)).Date && Convert.ToDouble(Hora_Final) < Convert.ToDouble(hora))
                                                                 {
                                                                     FechaTemporal = new DateTime((int)Convert.ToInt16(Fecha_Final.Substring(6, 4)), (int)Convert.ToInt16(Fecha_Final.Substring(0, 2)), (int)Convert.ToInt16(Fecha_Final.Substring(3, 2)));
                                                                     FechaTemporal = FechaTemporal.AddDays(1);
@@ -1967,7 +1969,7 @@ namespace Reloj.Procesos
                                                                 if (formato == 13)
                                                                 {
                                                                     Transferir_Ponche = ((Convert.ToDateTime(fecha.FormatoFecha(0)).Date >= Convert.ToDateTime(Fecha_del.DateTime.FormatoFecha(0)).Date) && (Convert.ToDateTime(fecha.FormatoFecha(0)).Date <= Convert.ToDateTime(Fecha_al.DateTime.FormatoFecha(0)).Date)) ? true : false;
-                                                                    if (Convert.ToDateTime(Fecha_Final.FormatoFecha(0)).Date == Convert.ToDateTime(fecha.FormatoFecha(0)) && Convert.ToDouble(Hora_Final) < Convert.ToDouble(hora))
+                                                                    if (new DateTime(Convert.ToInt32(Fecha_Final.Substring(6, 4)), Convert.ToInt32(Fecha_Final.Substring(0, 2)), Convert.ToInt32(Fecha_Final.Substring(3, 2))) == Convert.ToDateTime(fecha.FormatoFecha(0)).Date && Convert.ToDouble(Hora_Final) < Convert.ToDouble(hora))
                                                                     {
                                                                         FechaTemporal = new DateTime((int)Convert.ToInt16(Fecha_Final.Substring(6, 4)), (int)Convert.ToInt16(Fecha_Final.Substring(0, 2)), (int)Convert.ToInt16(Fecha_Final.Substring(3, 2)));
                                                                         FechaTemporal = FechaTemporal.AddDays(1);
@@ -1984,7 +1986,7 @@ namespace Reloj.Procesos
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (formato == 14)
+                                                                    if (formato == 14 || formato == 35)
                                                                     {
                                                                         Hora_Ponche = Hora_Final.Substring(0, 10).FormatoFecha(0) + " " + Hora_Final.Substring(11, 5).Trim();
                                                                         Fecha_Ponche = Hora_Final.Substring(0, 10).Trim();
@@ -2190,7 +2192,7 @@ namespace Reloj.Procesos
                                     Hora_Ponche = Fecha_Ponche.FormatoFecha(0) + " " + Hora_Ponche;
                                     // With numerobatch import on, an empty or zero numerobatch
                                     // clears the code, so nothing is saved for that row.
-                                    if (importar_ponches_numerobatch == "S" && (string.IsNullOrEmpty(NumeroBatch) || Convert.ToDouble(NumeroBatch) == 0))
+                                    if (importar_ponches_numerobatch == "S" && (string.IsNullOrEmpty(this.NumeroBatch) || Convert.ToDouble(this.NumeroBatch) == 0))
                                         CodigoEmpleado = "";
                                     // A code of 0 or an empty code is not saved.
                                     if (!string.IsNullOrEmpty(CodigoEmpleado) && Convert.ToInt32(CodigoEmpleado) != 0)
