@@ -200,10 +200,10 @@ namespace Reloj.Reportes
 
                         #endregion
 
-                        return true;
+                        return validar;
                     }));
 
-                    return false;
+                    return validar;
 
                 #endregion
             }
@@ -229,10 +229,10 @@ namespace Reloj.Reportes
                             }
                         }
 
-                        return true;
+                        return validar;
                     }));
 
-                    return false;
+                    return validar;
 
                 #endregion
             }
@@ -592,7 +592,8 @@ namespace Reloj.Reportes
 
                     if (!string.IsNullOrEmpty(txt_ano_periodo.Value.ToString()))
                     {
-                        Obtener_fechas_periodos(txt_ano_periodo.Value.ToString(), combo_tipo_pago.EditValue.ToString(), Convert.ToString(combo_periodo.ItemIndex + 1));
+                        if (combo_tipo_pago.EditValue != null)
+                            Obtener_fechas_periodos(txt_ano_periodo.Value.ToString(), combo_tipo_pago.EditValue.ToString(), Convert.ToString(combo_periodo.ItemIndex + 1));
 
                         if (combo_periodo.IsModified || txt_ano_periodo.IsModified)
                         {
@@ -714,12 +715,13 @@ namespace Reloj.Reportes
 
                     bool validar_dias = false;
                     bool ok = true;
+                    int dia_desde;
 
                     if (dt_fecha_inicial.Month.Equals(dt_fecha_final.Month) && (dt_fecha_inicial.Year.Equals(dt_fecha_final.Year)))
                     {
                         if (ok)
                         {
-                            if (Convert.ToInt32(txt_dia_desde.Text) < dt_fecha_inicial.Day)
+                            if (int.TryParse(txt_dia_desde.Text, out dia_desde) && dia_desde < dt_fecha_inicial.Day)
                             {
                                 validar_dias = true;
                                 DevExpress.XtraEditors.XtraMessageBox.Show(this, "El día que ha digitado no corresponde, con el rango de fecha seleccionada.", "DIA INICIAL", MessageBoxButtons.OK, MessageBoxIcon.Information);
