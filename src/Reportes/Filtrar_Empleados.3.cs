@@ -606,7 +606,7 @@ namespace Reloj.Reportes
                 chk_filtrar_estatus.Enabled = true;
                 gb_filtrar_estatus.Enabled = true;
                 gb_sexo.Enabled = true;
-                chk_horas_pagar.Enabled = true;
+                chk_filtrar_dias.Enabled = true;
                 gb_rango_fechas.Enabled = true;
 
                 this.combo_tipo_reporte.Enabled = true;
