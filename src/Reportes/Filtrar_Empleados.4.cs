@@ -369,7 +369,7 @@ namespace Reloj.Reportes
                                     }
                                 }
                             }
-                            else
+                            if (!pausar_proceso || !cancelado)
                             {
                                 this.ejecutado = true;
                                 if (opcion_menu.Equals("DesgloseHTipoHora"))
