@@ -134,9 +134,10 @@ namespace Reloj.Reportes {
 		}
 
 		private void Chk_filtrar_dias_CheckedChanged(object sender, EventArgs e) {
-			// Here the day group box is shown or hidden, while the other handlers in this file set
-			// its Enabled state.
+			// Here the day group box is shown or hidden, and its Enabled state follows the checkbox
+			// as in the other handlers in this file.
 			gb_filtrar_dias.Visible = chk_filtrar_dias.Checked;
+			gb_filtrar_dias.Enabled = chk_filtrar_dias.Checked;
 		}
 
         /// <summary>
@@ -240,7 +241,7 @@ namespace Reloj.Reportes {
         /// typing a date does not fire the radio or pay-type handlers.
         /// </summary>
         private void Fecha_desde_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
-			if (Fecha_desde.IsModified) {
+			if (Fecha_desde.IsModified && (combo_tipo_pago.EditValue != null || (Radiob_fecha_periodo.SelectedIndex == 0 && opcion_menu.Equals("DesgloseHTipoHora")))) {
 				// The DesgloseHTipoHora date-range exemption is repeated here so that leaving the
 				// field does not lock the form for that report.
 				if (Radiob_fecha_periodo.SelectedIndex == 0 && opcion_menu.Equals("DesgloseHTipoHora")) {
@@ -330,7 +331,7 @@ namespace Reloj.Reportes {
         /// instead.
         /// </summary>
         private void Fecha_hasta_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
-			if (Fecha_hasta.IsModified) {
+			if (Fecha_hasta.IsModified && (combo_tipo_pago.EditValue != null || (Radiob_fecha_periodo.SelectedIndex == 0 && opcion_menu.Equals("DesgloseHTipoHora")))) {
 				if (Radiob_fecha_periodo.SelectedIndex == 0 && opcion_menu.Equals("DesgloseHTipoHora")) {
 					Filtro_Cabecera.Enabled = true;
 					Gb_departamentos.Enabled = Filtro_Cabecera.Limitar_Departamentos_Enabled && Filtro_Cabecera.FiltrarPor_Indice == 1 && Filtro_Cabecera.RangoEspecificar_Indice == 1;
