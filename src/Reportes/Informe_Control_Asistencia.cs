@@ -307,7 +307,7 @@ namespace Reloj.Reportes
                     resultado = Literal_codigo(Filtro_Cabecera.Codigo_Desde) + " and " + Literal_codigo(Filtro_Cabecera.Codigo_Hasta);
                     condicion = " and e.codigo_empleado between " + resultado + " " + condicion;
 
-                    cr_empleados = " and {EMPLEADO.codigo_empleado} in[" + Literal_codigo(Filtro_Cabecera.Codigo_Desde) + "," + Literal_codigo(Filtro_Cabecera.Codigo_Hasta) + "]";
+                    cr_empleados = " and ({EMPLEADO.codigo_empleado} >=" + Literal_codigo(Filtro_Cabecera.Codigo_Desde) + " and {EMPLEADO.codigo_empleado} <=" + Literal_codigo(Filtro_Cabecera.Codigo_Hasta) + ")";
                     filtro_final_crystal = cr_empleados + filtro_final_crystal;
                 }
                 else if (!string.IsNullOrEmpty(Filtro_Cabecera.Codigo_Desde) && string.IsNullOrEmpty(Filtro_Cabecera.Codigo_Hasta))
