@@ -533,6 +533,7 @@ namespace Reloj.Mantenimientos
         /// the procedure reports no error.
         /// </summary>
         private void Eliminar_registro() {
+            string modo_anterior = Botones.ModoRegistro;
             Botones.ModoRegistro = "DEL";
             Validar_valores();
 
@@ -581,6 +582,7 @@ namespace Reloj.Mantenimientos
 
             }
             else {
+                Botones.ModoRegistro = modo_anterior;
                 // The stored procedure returns 1 when the shift exists and cannot be duplicated, 2
                 // when it does not exist and cannot be updated, and 3 when it does not exist and
                 // cannot be deleted. Any other value leaves the message empty.

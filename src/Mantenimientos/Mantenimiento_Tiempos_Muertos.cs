@@ -258,6 +258,7 @@ namespace Reloj.Mantenimientos
         /// </summary>
         private void Eliminar_registro()
         {
+            string modo_anterior = Botones.ModoRegistro;
             Botones.ModoRegistro = "DEL";
             Validar_valores();
             Ejecutar_procedure(Botones.ModoRegistro, codigo_seleccionado, descripcion, pago_minimo);
@@ -296,6 +297,8 @@ namespace Reloj.Mantenimientos
                 Botones.IndiceSeleccionado = 0;
                 Botones.Hay_Cambios = false;
             }
+            else
+                Botones.ModoRegistro = modo_anterior;
         }
 
         /// <summary>

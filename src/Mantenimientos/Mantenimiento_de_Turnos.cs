@@ -264,6 +264,7 @@ namespace Reloj.Mantenimientos
         {
             // The mode must be set before Validar_valores, because that method copies
             // Botones.ModoRegistro into the @Modo parameter.
+            string modo_anterior = Botones.ModoRegistro;
             Botones.ModoRegistro = "DEL";
             this.Validar_valores();
 
@@ -285,6 +286,7 @@ namespace Reloj.Mantenimientos
             }
             else
             {
+                Botones.ModoRegistro = modo_anterior;
                 // The procedure returns 1 for a duplicate, 2 for an update of a missing record and
                 // 3 for a delete of a missing record; any other value leaves the message from the
                 // previous operation, or empty.
