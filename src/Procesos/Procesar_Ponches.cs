@@ -620,8 +620,8 @@ namespace Reloj.Procesos
                                 }
 
                                 error = true;
-                                DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso." +
-                                     "\n\nDetalles del error:\n\n" + excepcion.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                ModificarUI(() => DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso." +
+                                     "\n\nDetalles del error:\n\n" + excepcion.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Error));
                             }
                             catch (Exception ex)
                             {
@@ -631,23 +631,23 @@ namespace Reloj.Procesos
                                     lista_informe_resultados.Add(mensaje);
 
                                 error = true;
-                                DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso." +
-                                  "\n\nDetalles del error:\n\n" + excepcion.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                ModificarUI(() => DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso." +
+                                  "\n\nDetalles del error:\n\n" + excepcion.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Error));
                             }
                         }
                         catch (SqlException ex)
                         {
                             SqlException excepcion = ex;
                             error = true;
-                            DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso." +
-                                     "\n\nDetalles del error:\n\n" + excepcion.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            ModificarUI(() => DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso." +
+                                     "\n\nDetalles del error:\n\n" + excepcion.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Error));
                         }
                         catch (Exception ex)
                         {
                             Exception excepcion = ex;
                             error = true;
-                            DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso." +
-                              "\n\nDetalles del error:\n\n" + excepcion.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            ModificarUI(() => DevExpress.XtraEditors.XtraMessageBox.Show(this, "Ha ocurrido un error en el proceso." +
+                              "\n\nDetalles del error:\n\n" + excepcion.Message, "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Error));
                         }
 
                         //no comentar esto.........................................
