@@ -258,12 +258,16 @@ namespace Reloj.Tests
                     GridView vista = Campo<GridView>(dias, "dgrid_diasLibres_empleados");
                     Assert.Equal(4, vista.RowCount);
 
+                    // Ordenada por código de mayor a menor, la primera fila marcada es del segundo empleado.
+                    DataGridView rejilla = Campo<Control>(dias, "dgridControl_diasLibres_empleados").Controls.OfType<DataGridView>().Single();
+                    rejilla.Sort(rejilla.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "codigo_empleado"), System.ComponentModel.ListSortDirection.Descending);
                     vista.SetRowCellValue(0, "seleccion", 1);
                     Ejecutar(dias, "Btn_borrar_Click");
                     Assert.Equal(3, vista.RowCount);
                 }
-                DataTable filas = Sql("select fecha_dia_libre " + rango, "@f", lunes, "@h", lunes.AddDays(7));
+                DataTable filas = Sql("select fecha_dia_libre, codigo_empleado " + rango, "@f", lunes, "@h", lunes.AddDays(7));
                 Assert.Equal(3, filas.Rows.Count);
+                Assert.Single(filas.Rows.Cast<DataRow>(), f => Convert.ToDecimal(f["codigo_empleado"]) == Codigo(empleados, 1));
                 Assert.All(filas.Rows.Cast<DataRow>(), f => Assert.Contains(Convert.ToDateTime(f[0]).DayOfWeek, new[] { DayOfWeek.Tuesday, DayOfWeek.Thursday }));
             }
             finally

@@ -257,5 +257,54 @@ namespace Reloj.Tests
                 Calendario2031(false);
             }
         }
+
+        [Fact]
+        public void Transferir_formato_13_pasa_al_dia_siguiente_la_salida_de_un_turno_nocturno()
+        {
+            string carpeta = Path.Combine(Path.GetTempPath(), "reloj_pruebas_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(carpeta);
+            // Formato 13 (Horas.txt): código en el campo 5, entrada mm/dd/yyyy y hh.mm en 16-17, salida en 24-25.
+            string[] campos = Enumerable.Repeat("", 26).ToArray();
+            campos[5] = "101";
+            campos[16] = campos[24] = "06/03/2031";
+            campos[17] = "22.00";
+            campos[25] = "06.00";
+            File.WriteAllLines(Path.Combine(carpeta, "Horas.txt"), new[] { string.Join(",", campos) });
+            int registro = CrearReloj(13, carpeta);
+            try
+            {
+                Transferir(registro);
+                DataTable ponches = Sql("select convert(varchar(16), hora, 120) from PONCHE where codigo_empleado = 101 and convert(varchar(10), hora, 111) like '2031/06/%' order by hora");
+                Assert.Equal(new[] { "2031-06-03 22:00", "2031-06-04 06:00" }, ponches.Rows.Cast<DataRow>().Select(f => f[0].ToString()));
+            }
+            finally
+            {
+                Limpiar(registro, carpeta);
+                BorrarHoras();
+            }
+        }
+
+        [Fact]
+        public void Cierre_diario_de_varios_dias_cierra_al_empleado_que_solo_trae_el_primer_dia()
+        {
+            // 107 está cancelado: con la cancelación en la Fecha, el día siguiente ya no lo trae.
+            object cancelacion = Sql("select fecha_ultima_cancelacion from EMPLEADO where codigo_empleado = 107").Rows[0][0];
+            Sql("update EMPLEADO set fecha_ultima_cancelacion = @f where codigo_empleado = 107", "@f", Fecha);
+            Calendario2031(true);
+            GrabarPonches(107);
+            try
+            {
+                Cerrar(107, Fecha, Fecha.AddDays(1));
+                DataTable par = Sql("select cerrado from HORAPONCHADA where codigo_empleado = 107 and convert(varchar(10), fecha_ponche, 111) = @f",
+                                    "@f", Fecha.ToString("yyyy/MM/dd"));
+                Assert.Equal("S", par.Rows.Cast<DataRow>().Single()["cerrado"].ToString());
+            }
+            finally
+            {
+                Sql("update EMPLEADO set fecha_ultima_cancelacion = @f where codigo_empleado = 107", "@f", cancelacion);
+                BorrarHoras();
+                Calendario2031(false);
+            }
+        }
     }
 }
