@@ -27,7 +27,7 @@ namespace Reloj.Tests
         const string Turno = "PRUHH";
 
         #region Auxiliares
-        // The selected employees' data set as Master hands it over (Master.2.cs Seleccionar_empleados).
+        // The selected employees' data set as Master hands it over (Master.Filtros.cs Seleccionar_empleados).
         static DataSet Empleados()
         {
             DataTable tabla = Sql(@"select codigo_empleado, (primer_nombre + ' ' + primer_apellido) as nombre_completo, codigo_departamento,

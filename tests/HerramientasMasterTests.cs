@@ -29,7 +29,7 @@ namespace Reloj.Tests
         static readonly DateTime Fecha = new DateTime(2031, 6, 3);
 
         #region Auxiliares
-        // Dos empleados semanales como los copia Master.2.cs Seleccionar_empleados (mismas columnas).
+        // Dos empleados semanales como los copia Master.Filtros.cs Seleccionar_empleados (mismas columnas).
         static DataSet Empleados()
         {
             DataTable tabla = Sql(@"select 0 as seleccion, e.codigo_empleado, (e.primer_nombre + ' ' + e.segundo_nombre) as nombres,
