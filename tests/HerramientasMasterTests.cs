@@ -19,8 +19,8 @@ using Timer = System.Windows.Forms.Timer;
 namespace Reloj.Tests
 {
     /// <summary>
-    /// Herramientas que Master abre para los empleados seleccionados (J16-J22), abiertas como las
-    /// abre Master.3.cs: copia del DataSet de seleccionados, cantidad y tipo de pago. Necesitan la
+    /// Herramientas que Master abre para los empleados seleccionados, abiertas como las
+    /// abre Master.Botones.cs: copia del DataSet de seleccionados, cantidad y tipo de pago. Necesitan la
     /// base y el sustituto de SQL Server en marcha.
     /// </summary>
     public class HerramientasMasterTests : IDisposable

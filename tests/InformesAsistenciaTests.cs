@@ -21,7 +21,7 @@ using Timer = System.Windows.Forms.Timer;
 namespace Reloj.Tests
 {
     /// <summary>
-    /// Informes de asistencia (J5 Informe_Asistencia, J8 Informe_Control_Asistencia, J9
+    /// Informes de asistencia (Informe_Asistencia, Informe_Control_Asistencia,
     /// Informe_Auditoria_Ponches), abiertos como los abre el menú principal. Leen los ponches de
     /// muestra (30/11/2026 al 09/12/2026); sólo escriben en las tablas temporales de la terminal.
     /// </summary>

@@ -20,7 +20,7 @@ using Timer = System.Windows.Forms.Timer;
 namespace Reloj.Tests
 {
     /// <summary>
-    /// Informes de horas (J6 Filtrar_Empleados, J7 Reporte_Horas_Diarias), abiertos como los abre
+    /// Informes de horas (Filtrar_Empleados, Reporte_Horas_Diarias), abiertos como los abre
     /// el menú principal. Leen las horas de muestra (30/11/2026 al 12/12/2026) sin cambiarlas;
     /// necesitan la base y el sustituto de SQL Server en marcha.
     /// </summary>

@@ -18,7 +18,7 @@ using static Reloj.Tests.Ayudantes;
 namespace Reloj.Tests
 {
     /// <summary>
-    /// Mantenimientos de relojes, terminales y rutas (J15), tipos de hora (J13) y tiempos muertos (J14),
+    /// Mantenimientos de relojes, terminales y rutas, tipos de hora y tiempos muertos,
     /// abiertos como los abre el programa. Necesitan la base y el sustituto de SQL Server.
     /// </summary>
     public class MantenimientosTests

@@ -19,7 +19,7 @@ using Timer = System.Windows.Forms.Timer;
 namespace Reloj.Tests
 {
     /// <summary>
-    /// Transferir_Ponches (J2), Procesar_Ponches (J3) y Cierre_Diario (J4), abiertas como las abren
+    /// Transferir_Ponches, Procesar_Ponches y Cierre_Diario, abiertas como las abren
     /// el menú principal y Master. Los ponches van en una fecha lejos de los datos de muestra y el
     /// reloj de prueba lee una carpeta temporal propia. Necesitan la base y el sustituto de SQL Server.
     /// </summary>
