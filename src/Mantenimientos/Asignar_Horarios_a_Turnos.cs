@@ -607,19 +607,19 @@ namespace Reloj.Mantenimientos
             Fseleccion_de_horarios.ShowDialog();
             if (Fseleccion_de_horarios.aceptado)
             {
-                string codheh = Fseleccion_de_horarios.codigo_horario.Trim();
+                string codigo_horario = Fseleccion_de_horarios.codigo_horario.Trim();
                 // The selection here ends on December 31 itself, so the loop uses <= to include
                 // the last day.
                 for (DateTime i = Calendario.SelectionStart; i <= Calendario.SelectionEnd; i = i.AddDays(1))
                 {
                     if (!Turnos.ContainsKey(i))
                     {
-                        Turnos.Add(i, codheh);
+                        Turnos.Add(i, codigo_horario);
                     }
                     else
                     {
                         Turnos.Remove(i);
-                        Turnos.Add(i, codheh);
+                        Turnos.Add(i, codigo_horario);
                     }
                 }
                 Calendario.Invalidate();
@@ -645,18 +645,18 @@ namespace Reloj.Mantenimientos
             Fseleccion_de_horarios.ShowDialog();
             if (Fseleccion_de_horarios.aceptado)
             {
-                string codheh = Fseleccion_de_horarios.codigo_horario.Trim();
+                string codigo_horario = Fseleccion_de_horarios.codigo_horario.Trim();
                 // Strict < because SelectionEnd is the day after the month ends.
                 for (DateTime i = Calendario.SelectionStart; i < Calendario.SelectionEnd; i = i.AddDays(1))
                 {
                     if (!Turnos.ContainsKey(i))
                     {
-                        Turnos.Add(i, codheh);
+                        Turnos.Add(i, codigo_horario);
                     }
                     else
                     {
                         Turnos.Remove(i);
-                        Turnos.Add(i, codheh);
+                        Turnos.Add(i, codigo_horario);
                     }
                 }
                 Calendario.Invalidate();

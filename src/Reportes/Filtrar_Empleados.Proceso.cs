@@ -421,19 +421,19 @@ namespace Reloj.Reportes
                                 {
                                     DataTable tabla = new DataTable();
                                     string cr = "";
-                                    string fehc_qry = "";
+                                    string fecha_qry = "";
                                     this.resultado_tipo_horas = Condicion_filtro_tipo_hora();
 
                                     Validar_tipo_hora();
 
                                     if (chk_horas_pagar.Checked)
                                     {
-                                        fehc_qry = " and convert(varchar(10),dh.fecha,111) between " + fecha_inicial.Comillas() + @"
+                                        fecha_qry = " and convert(varchar(10),dh.fecha,111) between " + fecha_inicial.Comillas() + @"
                                                          and " + fecha_final.Comillas() + " and th.porciento_pago > 0 " + resultado_tipo_horas;
                                     }
                                     else
                                     {
-                                        fehc_qry = " and convert(varchar(10),dh.fecha,111) between " + fecha_inicial.Comillas() + @"
+                                        fecha_qry = " and convert(varchar(10),dh.fecha,111) between " + fecha_inicial.Comillas() + @"
                                                           and  " + fecha_final.Comillas() + " " + resultado_tipo_horas;
                                     }
 
@@ -451,24 +451,24 @@ namespace Reloj.Reportes
                                         cr = string.Format(@"select dh.codigo_empleado, dh.codigo_tipo_hora, dh.fecha as fecha_ponche,
                                                                 dh.total_hora, dh.total_autorizado, dh.terminal, dh.usuario, dh.fecha
                                                         from DETALLEHORA dh inner join TIPOHORA th on dh.codigo_tipo_hora = th.codigo_tipo_hora
-                                                        where dh.codigo_empleado = {0} {1} order by dh.codigo_tipo_hora, fecha_ponche asc", codigo_empleado, fehc_qry);
+                                                        where dh.codigo_empleado = {0} {1} order by dh.codigo_tipo_hora, fecha_ponche asc", codigo_empleado, fecha_qry);
                                         tabla = cr.EjecutarSQL();
                                     }
-                                    catch (SqlException execpcion)
+                                    catch (SqlException excepcion)
                                     {
                                         ModificarUI(() =>
                                         {
-                                            XtraMessageBox.Show(this, "Ha ocurrido un error determinando las horas del empleado.\n\nDetalles del Error:\n\n" + execpcion.Message,
+                                            XtraMessageBox.Show(this, "Ha ocurrido un error determinando las horas del empleado.\n\nDetalles del Error:\n\n" + excepcion.Message,
                                                     "ERROR DETERMINANDO HORAS EMPLEADO",
                                                     MessageBoxButtons.OK,
                                                     MessageBoxIcon.Warning);
                                         });
                                     }
-                                    catch (Exception execpcion)
+                                    catch (Exception excepcion)
                                     {
                                         ModificarUI(() =>
                                         {
-                                            XtraMessageBox.Show(this, "Ha ocurrido un error determinando las horas del empleado.\n\nDetalles del Error:\n\n" + execpcion.Message,
+                                            XtraMessageBox.Show(this, "Ha ocurrido un error determinando las horas del empleado.\n\nDetalles del Error:\n\n" + excepcion.Message,
                                                 "ERROR DETERMINANDO HORAS EMPLEADO",
                                                 MessageBoxButtons.OK,
                                                 MessageBoxIcon.Warning);
