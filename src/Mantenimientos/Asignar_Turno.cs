@@ -89,7 +89,7 @@ namespace Reloj.Mantenimientos
                     // Btn_asignar_Click carry true.
                     for (int r = 0; r < dataset_empleados.Tables[0].Rows.Count; r++)
                     {
-                        dataset_empleados.Tables[0].Rows[r]["updated"] = Convert.ToBoolean(false);
+                        dataset_empleados.Tables[0].Rows[r]["updated"] = false;
                     }
                 }
             }
@@ -323,7 +323,7 @@ namespace Reloj.Mantenimientos
                         // The grid row is changed in memory only; nothing reaches the database
                         // until Btn_salvar_Click runs.
                         fila_empleado["codigo_programa"] = Txt_codigo_turno.Text.Trim();
-                        fila_empleado["updated"] = Convert.ToBoolean(true);
+                        fila_empleado["updated"] = true;
                         // hay_cambios drives both the save button and the warnings shown on exit
                         // or close.
                         hay_cambios = true;

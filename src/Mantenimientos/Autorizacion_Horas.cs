@@ -395,7 +395,7 @@ namespace Reloj.Mantenimientos
                                     fila["id_registro"] = dataset.Tables[0].Rows[indice_dato]["id_registro"];
                                     // Every collected row starts as not updated. The correction
                                     // window receives them in that state.
-                                    fila["updated"] = Convert.ToBoolean(false);
+                                    fila["updated"] = false;
                                     tabla.Rows.Add(fila);
                                 }
                             }

@@ -1854,7 +1854,7 @@ namespace Reloj.Procesos
                                                                     {
                                                                         // Fecha_Final is read as mm/dd/yyyy: the year is at
                                                                         // 6-9, the month at 0-1 and the day at 3-4.
-                                                                        FechaTemporal = new DateTime((int)Convert.ToInt16(Fecha_Final.Substring(6, 4)), (int)Convert.ToInt16(Fecha_Final.Substring(0, 2)), (int)Convert.ToInt16(Fecha_Final.Substring(3, 2)));
+                                                                        FechaTemporal = new DateTime(Convert.ToInt16(Fecha_Final.Substring(6, 4)), Convert.ToInt16(Fecha_Final.Substring(0, 2)), Convert.ToInt16(Fecha_Final.Substring(3, 2)));
                                                                         FechaTemporal = FechaTemporal.AddDays(1);
                                                                         Fecha_Final = FechaTemporal.FormatoFecha(1);
                                                                     }
@@ -1906,7 +1906,7 @@ namespace Reloj.Procesos
                                                             {
                                                                 if (new DateTime(Convert.ToInt32(Fecha_Final.Substring(6, 4)), Convert.ToInt32(Fecha_Final.Substring(0, 2)), Convert.ToInt32(Fecha_Final.Substring(3, 2))) == Convert.ToDateTime(fecha.FormatoFecha(0)).Date && Convert.ToDouble(Hora_Final) < Convert.ToDouble(hora))
                                                                 {
-                                                                    FechaTemporal = new DateTime((int)Convert.ToInt16(Fecha_Final.Substring(6, 4)), (int)Convert.ToInt16(Fecha_Final.Substring(0, 2)), (int)Convert.ToInt16(Fecha_Final.Substring(3, 2)));
+                                                                    FechaTemporal = new DateTime(Convert.ToInt16(Fecha_Final.Substring(6, 4)), Convert.ToInt16(Fecha_Final.Substring(0, 2)), Convert.ToInt16(Fecha_Final.Substring(3, 2)));
                                                                     FechaTemporal = FechaTemporal.AddDays(1);
                                                                     Fecha_Final = FechaTemporal.FormatoFecha(1);
                                                                 }
@@ -1971,7 +1971,7 @@ namespace Reloj.Procesos
                                                                     Transferir_Ponche = ((Convert.ToDateTime(fecha.FormatoFecha(0)).Date >= Convert.ToDateTime(Fecha_del.DateTime.FormatoFecha(0)).Date) && (Convert.ToDateTime(fecha.FormatoFecha(0)).Date <= Convert.ToDateTime(Fecha_al.DateTime.FormatoFecha(0)).Date)) ? true : false;
                                                                     if (new DateTime(Convert.ToInt32(Fecha_Final.Substring(6, 4)), Convert.ToInt32(Fecha_Final.Substring(0, 2)), Convert.ToInt32(Fecha_Final.Substring(3, 2))) == Convert.ToDateTime(fecha.FormatoFecha(0)).Date && Convert.ToDouble(Hora_Final) < Convert.ToDouble(hora))
                                                                     {
-                                                                        FechaTemporal = new DateTime((int)Convert.ToInt16(Fecha_Final.Substring(6, 4)), (int)Convert.ToInt16(Fecha_Final.Substring(0, 2)), (int)Convert.ToInt16(Fecha_Final.Substring(3, 2)));
+                                                                        FechaTemporal = new DateTime(Convert.ToInt16(Fecha_Final.Substring(6, 4)), Convert.ToInt16(Fecha_Final.Substring(0, 2)), Convert.ToInt16(Fecha_Final.Substring(3, 2)));
                                                                         FechaTemporal = FechaTemporal.AddDays(1);
                                                                         Fecha_Final = FechaTemporal.FormatoFecha(1);
                                                                     }

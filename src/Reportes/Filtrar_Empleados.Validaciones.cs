@@ -601,7 +601,7 @@ namespace Reloj.Reportes
                             {
                                 bool existe_calendario = Radiob_fecha_periodo.SelectedIndex == 0 
                                                              ? funciones.ExisteEnCalendario(combo_tipo_pago.EditValue.ToString(), Fecha_desde.DateTime.Date, Fecha_hasta.DateTime.Date, 0, 0, false, true, false) 
-                                                             : funciones.ExisteEnCalendario(combo_tipo_pago.EditValue.ToString(), Convert.ToDateTime(txt_del_periodo.EditValue), Convert.ToDateTime(txt_al_periodo.EditValue), (int)Convert.ToInt16(txt_ano_periodo.EditValue), (int)Convert.ToInt16(combo_periodo.ItemIndex + 1), false, true, false);
+                                                             : funciones.ExisteEnCalendario(combo_tipo_pago.EditValue.ToString(), Convert.ToDateTime(txt_del_periodo.EditValue), Convert.ToDateTime(txt_al_periodo.EditValue), Convert.ToInt16(txt_ano_periodo.EditValue), Convert.ToInt16(combo_periodo.ItemIndex + 1), false, true, false);
 
                                 if (!existe_calendario)
                                 {
