@@ -882,9 +882,9 @@ Digite otro código o Eloja uno mediante la consulta de Empleados.", "EMPLEADO N
             {
                 // The value is converted to decimal to match the type of the bound codigo_empleado
                 // column. The \d+ mask on the editor keeps the text to digits only. LocateByValue
-                // returns int.MinValue when no row matches, so the flag is true only when the
+                // returns GridControl.InvalidRowHandle when no row matches, so the flag is true only when the
                 // employee is already in the grid.
-                var flag = funciones.IIf<bool>(View.LocateByValue("codigo_empleado", Convert.ToDecimal(txt_codigo_empleado.Text)) == int.MinValue, () => false, () => true);
+                var flag = funciones.IIf<bool>(View.LocateByValue("codigo_empleado", Convert.ToDecimal(txt_codigo_empleado.Text)) == DevExpress.XtraGrid.GridControl.InvalidRowHandle, () => false, () => true);
 
                 if (flag)
                 { 
