@@ -1850,11 +1850,11 @@ namespace Reloj.Procesos
                                                                     // For example, an entry at 22.00 with an exit at
                                                                     // 06.00 on "01/15/2023" becomes an exit on
                                                                     // 01/16/2023 at 06:00.
-                                                                    if (new DateTime(Convert.ToInt32(Fecha_Final.Substring(6, 4)), Convert.ToInt32(Fecha_Final.Substring(0, 2)), Convert.ToInt32(Fecha_Final.Substring(3, 2))) == Convert.ToDateTime(fecha.FormatoFecha(0)).Date && Convert.ToDouble(Hora_Final) < Convert.ToDouble(hora))
+                                                                    // Fecha_Final is read as mm/dd/yyyy: the year is at
+                                                                    // 6-9, the month at 0-1 and the day at 3-4.
+                                                                    FechaTemporal = new DateTime(Convert.ToInt16(Fecha_Final.Substring(6, 4)), Convert.ToInt16(Fecha_Final.Substring(0, 2)), Convert.ToInt16(Fecha_Final.Substring(3, 2)));
+                                                                    if (FechaTemporal == Convert.ToDateTime(fecha.FormatoFecha(0)).Date && Convert.ToDouble(Hora_Final) < Convert.ToDouble(hora))
                                                                     {
-                                                                        // Fecha_Final is read as mm/dd/yyyy: the year is at
-                                                                        // 6-9, the month at 0-1 and the day at 3-4.
-                                                                        FechaTemporal = new DateTime(Convert.ToInt16(Fecha_Final.Substring(6, 4)), Convert.ToInt16(Fecha_Final.Substring(0, 2)), Convert.ToInt16(Fecha_Final.Substring(3, 2)));
                                                                         FechaTemporal = FechaTemporal.AddDays(1);
                                                                         Fecha_Final = FechaTemporal.FormatoFecha(1);
                                                                     }
@@ -1904,9 +1904,9 @@ namespace Reloj.Procesos
                                                         {
                                                             if (formato == 13)
                                                             {
-                                                                if (new DateTime(Convert.ToInt32(Fecha_Final.Substring(6, 4)), Convert.ToInt32(Fecha_Final.Substring(0, 2)), Convert.ToInt32(Fecha_Final.Substring(3, 2))) == Convert.ToDateTime(fecha.FormatoFecha(0)).Date && Convert.ToDouble(Hora_Final) < Convert.ToDouble(hora))
+                                                                FechaTemporal = new DateTime(Convert.ToInt16(Fecha_Final.Substring(6, 4)), Convert.ToInt16(Fecha_Final.Substring(0, 2)), Convert.ToInt16(Fecha_Final.Substring(3, 2)));
+                                                                if (FechaTemporal == Convert.ToDateTime(fecha.FormatoFecha(0)).Date && Convert.ToDouble(Hora_Final) < Convert.ToDouble(hora))
                                                                 {
-                                                                    FechaTemporal = new DateTime(Convert.ToInt16(Fecha_Final.Substring(6, 4)), Convert.ToInt16(Fecha_Final.Substring(0, 2)), Convert.ToInt16(Fecha_Final.Substring(3, 2)));
                                                                     FechaTemporal = FechaTemporal.AddDays(1);
                                                                     Fecha_Final = FechaTemporal.FormatoFecha(1);
                                                                 }
@@ -1969,9 +1969,9 @@ namespace Reloj.Procesos
                                                                 if (formato == 13)
                                                                 {
                                                                     Transferir_Ponche = ((Convert.ToDateTime(fecha.FormatoFecha(0)).Date >= Convert.ToDateTime(Fecha_del.DateTime.FormatoFecha(0)).Date) && (Convert.ToDateTime(fecha.FormatoFecha(0)).Date <= Convert.ToDateTime(Fecha_al.DateTime.FormatoFecha(0)).Date)) ? true : false;
-                                                                    if (new DateTime(Convert.ToInt32(Fecha_Final.Substring(6, 4)), Convert.ToInt32(Fecha_Final.Substring(0, 2)), Convert.ToInt32(Fecha_Final.Substring(3, 2))) == Convert.ToDateTime(fecha.FormatoFecha(0)).Date && Convert.ToDouble(Hora_Final) < Convert.ToDouble(hora))
+                                                                    FechaTemporal = new DateTime(Convert.ToInt16(Fecha_Final.Substring(6, 4)), Convert.ToInt16(Fecha_Final.Substring(0, 2)), Convert.ToInt16(Fecha_Final.Substring(3, 2)));
+                                                                    if (FechaTemporal == Convert.ToDateTime(fecha.FormatoFecha(0)).Date && Convert.ToDouble(Hora_Final) < Convert.ToDouble(hora))
                                                                     {
-                                                                        FechaTemporal = new DateTime(Convert.ToInt16(Fecha_Final.Substring(6, 4)), Convert.ToInt16(Fecha_Final.Substring(0, 2)), Convert.ToInt16(Fecha_Final.Substring(3, 2)));
                                                                         FechaTemporal = FechaTemporal.AddDays(1);
                                                                         Fecha_Final = FechaTemporal.FormatoFecha(1);
                                                                     }
