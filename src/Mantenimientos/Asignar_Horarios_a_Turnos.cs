@@ -141,6 +141,27 @@ namespace Reloj.Mantenimientos
         #region Cargar Datos
 
         /// <summary>
+        /// Agrega a Periodos cada día de las filas de CALENDARIOPERIODOTRABAJO recibidas.
+        /// </summary>
+        private void Cargar_periodos(DataTable tabla_calendarioperiodotrabajo)
+        {
+            for (int i = 0; i < tabla_calendarioperiodotrabajo.Rows.Count; i++)
+            {
+                // Expands each period row into one entry per day, from fecha_inicial to
+                // fecha_final inclusive. For example, rows 1..15 and 16..31 give 31 keys.
+                for (DateTime fecha = Convert.ToDateTime(tabla_calendarioperiodotrabajo.Rows[i]["fecha_inicial"].ToString().FormatoFecha(0)); fecha <= Convert.ToDateTime(tabla_calendarioperiodotrabajo.Rows[i]["fecha_final"].ToString().FormatoFecha(0)); fecha = fecha.AddDays(1))
+                {
+                    // If periods overlap, the first row read keeps the day and later rows are
+                    // ignored.
+                    if (!Periodos.ContainsKey(fecha.Date))
+                    {
+                        Periodos.Add(fecha.Date, Convert.ToInt32(tabla_calendarioperiodotrabajo.Rows[i]["periodo"]));
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// Rebuilds the three day maps for the month shown in Calendario and repaints. It needs
         /// Combo_tipo_pago, Combo_turno and Txt_ano to hold values, so it must run only after the
         /// combos are filled. It leaves hay_cambios false, so any unsaved edits are dropped.
@@ -175,20 +196,7 @@ namespace Reloj.Mantenimientos
             tabla_temporal2 = comando2.EjecutarSQL();
 
             //   Cargo los periodos
-            for (int i = 0; i < tabla_calendarioperiodotrabajo.Rows.Count; i++)
-            {
-                // Expands each period row into one entry per day, from fecha_inicial to
-                // fecha_final inclusive. For example, rows 1..15 and 16..31 give 31 keys.
-                for (DateTime fecha = Convert.ToDateTime(tabla_calendarioperiodotrabajo.Rows[i]["fecha_inicial"].ToString().FormatoFecha(0)); fecha <= Convert.ToDateTime(tabla_calendarioperiodotrabajo.Rows[i]["fecha_final"].ToString().FormatoFecha(0)); fecha = fecha.AddDays(1))
-                {
-                    // If periods overlap, the first row read keeps the day and later rows are
-                    // ignored.
-                    if (!Periodos.ContainsKey(fecha.Date))
-                    {
-                        Periodos.Add(fecha.Date, Convert.ToInt32(tabla_calendarioperiodotrabajo.Rows[i]["periodo"]));
-                    }
-                }
-            }
+            Cargar_periodos(tabla_calendarioperiodotrabajo);
             //   Si hay datos
             if (tabla_temporal.Rows.Count > 0 || tabla_temporal2.Rows.Count > 0)
             {
@@ -777,17 +785,7 @@ namespace Reloj.Mantenimientos
                     // Periods for the whole year are loaded here, since Periodos only covers the
                     // days around the visible month.
                     string comando_periodos = string.Format(@"select * from CALENDARIOPERIODOTRABAJO where tipo_pago = {0} and ano = {1}", Combo_tipo_pago.EditValue.ToString().Comillas(), Txt_ano.EditValue);
-                    DataTable tabla_periodos_ano = comando_periodos.EjecutarSQL();
-                    for (int p = 0; p < tabla_periodos_ano.Rows.Count; p++)
-                    {
-                        for (DateTime fecha = Convert.ToDateTime(tabla_periodos_ano.Rows[p]["fecha_inicial"].ToString().FormatoFecha(0)); fecha <= Convert.ToDateTime(tabla_periodos_ano.Rows[p]["fecha_final"].ToString().FormatoFecha(0)); fecha = fecha.AddDays(1))
-                        {
-                            if (!Periodos.ContainsKey(fecha.Date))
-                            {
-                                Periodos.Add(fecha.Date, Convert.ToInt32(tabla_periodos_ano.Rows[p]["periodo"]));
-                            }
-                        }
-                    }
+                    Cargar_periodos(comando_periodos.EjecutarSQL());
                     // This loop covers January 1 to December 31 of Txt_ano; that is 365 or 366
                     // iterations, one procedure call per complete day.
                     for (DateTime I = fecha_inicial; I <= fecha_final; I = I.AddDays(1))
