@@ -43,11 +43,6 @@ namespace Reloj.Consultas
         /// </summary>
         DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle Espera = null;
 
-        /// <summary>
-        /// Indica si la ultima creacion de la tabla temporal termino correctamente
-        /// </summary>
-        private bool temporal_creado = false;
-
         #region [*** CONSTRUCTOR LOCAL        ***]
         /// <summary>
         /// fecha_evaluada is used unchanged both as the rango_fechas report value and inside the
@@ -176,12 +171,11 @@ namespace Reloj.Consultas
         /// <summary>
         /// Procedimiento que crea una tabla temporal donda guardar 
         /// los empleado que se incluran en el proximo informe
-        /// generado para el ministerio de trabajo
+        /// generado para el ministerio de trabajo; devuelve true si la tabla quedó creada
         /// </summary>
-        private void Procedure_temporal_ausentes()
+        private bool Procedure_temporal_ausentes()
         {
             bool operacion_exitosa = false;
-            temporal_creado = false;
             SqlTransaction trans = null;
 
             int codigo_retorno = 0;
@@ -214,7 +208,7 @@ namespace Reloj.Consultas
                 {
                     trans.Commit();
                     funciones.CerrarConexion();
-                    temporal_creado = true;
+                    return true;
                 }
                 else
                 {
@@ -246,6 +240,8 @@ namespace Reloj.Consultas
                 WaitForm.CerrarEspera(Espera);
                 XtraMessageBox.Show(this, "Ha ocurrido un error Creando el Temporal.\n\nDetalles del Error:\n\n" + ex.Message, "ERROR CREANDO TEMPORAL [SP]", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+
+            return false;
         }
 
         /// <summary>
@@ -349,8 +345,7 @@ namespace Reloj.Consultas
                 
                 #region [+++CÓDIGO DE IMPRIMIR EN GENERAL+++]
                 /// Creando la tabla temporal
-                Procedure_temporal_ausentes();
-                if (!temporal_creado)
+                if (!Procedure_temporal_ausentes())
                     return;
 
                 String codigo_empleado = "";
