@@ -269,7 +269,10 @@ namespace Reloj.Tests
             campos[16] = campos[24] = "06/03/2031";
             campos[17] = "22.00";
             campos[25] = "06.00";
-            File.WriteAllLines(Path.Combine(carpeta, "Horas.txt"), new[] { string.Join(",", campos) });
+            string[] fuera = (string[])campos.Clone();
+            // Horas.txt es un archivo fijo: la línea del 06/05, fuera del rango Del–Al, no se graba.
+            fuera[16] = fuera[24] = "06/05/2031";
+            File.WriteAllLines(Path.Combine(carpeta, "Horas.txt"), new[] { string.Join(",", campos), string.Join(",", fuera) });
             int registro = CrearReloj(13, carpeta);
             try
             {

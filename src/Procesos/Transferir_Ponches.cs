@@ -1524,11 +1524,10 @@ namespace Reloj.Procesos
                                                 fecha = dia + '/' + mes + '/' + ano;
                                                 Fecha_Ponche = fecha;
                                                 Hora_Ponche = fecha.FormatoFecha(0) + " " + Hora_Ponche;
-                                                // With an employee filter, or when opened from another
-                                                // screen, a line dated outside the Del–Al range is skipped
+                                                // Horas.txt is a fixed file read on every day of the loop,
+                                                // so a line dated outside the Del–Al range is skipped
                                                 // before its entry or exit is saved.
-                                                if (forma_externa || (!string.IsNullOrEmpty(Txt_codigo_empleado.Text.Trim()) && Convert.ToInt32(Txt_codigo_empleado.Text.Trim()) > 0))
-                                                    Transferir_Ponche = ((Convert.ToDateTime(fecha.FormatoFecha(0)).Date >= Convert.ToDateTime(Fecha_del.DateTime.FormatoFecha(0)).Date) && (Convert.ToDateTime(fecha.FormatoFecha(0)).Date <= Convert.ToDateTime(Fecha_al.DateTime.FormatoFecha(0)).Date)) ? true : false;
+                                                Transferir_Ponche = ((Convert.ToDateTime(fecha.FormatoFecha(0)).Date >= Convert.ToDateTime(Fecha_del.DateTime.FormatoFecha(0)).Date) && (Convert.ToDateTime(fecha.FormatoFecha(0)).Date <= Convert.ToDateTime(Fecha_al.DateTime.FormatoFecha(0)).Date)) ? true : false;
                                             }
                                             break;
                                         case 14:
@@ -1890,7 +1889,7 @@ namespace Reloj.Procesos
                                             else
                                             {
                                                 // This is the unfiltered path, with no employee code
-                                                // typed on screen. Every line from the file is saved
+                                                // typed on screen. Every line that reaches it is saved
                                                 // through the same two-pass logic.
                                                 if (formato == 13 || formato == 14 || formato == 35)
                                                 {
