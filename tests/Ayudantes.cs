@@ -80,16 +80,17 @@ namespace Reloj.Tests
         internal static List<string> Columna(DataTable filas, string campo) => filas.Rows.Cast<DataRow>().Select(r => r[campo].ToString()).Distinct().OrderBy(x => x).ToList();
 
         /// <summary>
-        /// Mientras dure, contesta los mensajes modales (MessageBox de Mono) pulsando Yes u OK, y guarda sus textos.
+        /// Mientras dure, contesta los mensajes modales (MessageBox de Mono) pulsando Yes u OK (o el botón
+        /// "respuesta"), y guarda sus textos.
         /// </summary>
-        internal static Timer Responder(List<string> textos = null)
+        internal static Timer Responder(List<string> textos = null, string respuesta = "Yes")
         {
             Timer reloj = new Timer { Interval = 100 };
             reloj.Tick += (s, a) =>
             {
                 foreach (Form forma in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    Button boton = forma.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "OK");
+                    Button boton = forma.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == respuesta || b.Text.Replace("&", "") == "OK");
                     if (!forma.Modal || boton == null) continue;
                     FieldInfo texto = forma.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     textos?.Add(texto != null ? (string)texto.GetValue(forma) : forma.Text);

@@ -254,5 +254,30 @@ namespace Reloj.Tests
                 Sql("delete from TIPOTIEMPOFUERA where codigo_tiempo_fuera = 'TM31'");
             }
         }
+
+        [Theory]
+        [InlineData(typeof(Mantenimiento_Tiempos_Muertos), "Txt_codigo_tiempo", "txt_descripcion")]
+        [InlineData(typeof(Mantenimiento_Horarios), "Txt_codigo", "Txt_descripcion")]
+        [InlineData(typeof(Mantenimiento_Reloj), "Txt_codigo", "Txt_descripcion")]
+        [InlineData(typeof(Mantenimiento_Terminales), "Txt_terminal", "Txt_usuario")]
+        [InlineData(typeof(Mantenimiento_Tipos_Turnos), "Txt_codigo", "Txt_descripcion")]
+        public void Lo_escrito_se_conserva_si_no_se_confirma_el_cambio_de_codigo(System.Type tipo, string nombre_codigo, string nombre_campo)
+        {
+            Program.CargarVariables();
+            List<string> mensajes = new List<string>();
+            using (Form forma = (Form)System.Activator.CreateInstance(tipo))
+            {
+                forma.Show();
+                TextEdit codigo = Campo<TextEdit>(forma, nombre_codigo);
+                Escribir(codigo, "ZZ31");
+                Escribir(Campo<TextEdit>(forma, nombre_campo), "PRUEBA 2031");
+                using (Responder(mensajes, "No"))
+                    Escribir(codigo, "ZZ32");
+                Assert.Contains("¿Esta seguro que desea Cambiar el Código?", mensajes.Single());
+                Assert.Equal("ZZ31", codigo.Text);
+                Assert.Equal("PRUEBA 2031", Campo<TextEdit>(forma, nombre_campo).Text);
+                Campo<Funciones_Comunes.Controles.ControlBotones>(forma, "Botones").Hay_Cambios = false;
+            }
+        }
     }
 }

@@ -607,9 +607,10 @@ namespace Reloj.Mantenimientos
         #region Control
 
         private void Txt_codigo_EditValueChanged(object sender, EventArgs e) {
-            // Any change to the code clears the rest of the form. A non-empty code is kept so
-            // Txt_codigo_Validating can load it.
-            if (!Txt_codigo.EditValue.Equals(Txt_codigo.OldEditValue)) {
+            // Any change to the code clears the rest of the form, unless edits are pending: then
+            // Txt_codigo_Validating asks first. A non-empty code is kept so Txt_codigo_Validating
+            // can load it.
+            if (!Txt_codigo.EditValue.Equals(Txt_codigo.OldEditValue) && !Botones.Hay_Cambios) {
                 if (string.IsNullOrEmpty(Txt_codigo.Text))
                     Generar_nuevo(true);
                 else

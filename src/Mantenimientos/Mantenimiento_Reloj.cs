@@ -126,7 +126,8 @@ namespace Reloj.Mantenimientos
 
         private void Txt_codigo_EditValueChanged(object sender, EventArgs e)
         {
-            if (!Txt_codigo.EditValue.Equals(Txt_codigo.OldEditValue))
+            // Con cambios pendientes no se limpia: Txt_codigo_Validating pide antes la confirmación.
+            if (!Txt_codigo.EditValue.Equals(Txt_codigo.OldEditValue) && !Botones.Hay_Cambios)
             {
                 if (string.IsNullOrEmpty(Txt_codigo.Text)) Genera_nuevo(true);
                 else Genera_nuevo(false);

@@ -187,7 +187,8 @@ namespace Reloj.Mantenimientos
 
         private void Txt_terminal_EditValueChanged(object sender, EventArgs e)
         {
-            if (!Txt_terminal.EditValue.Equals(Txt_terminal.OldEditValue))
+            // Con cambios pendientes no se limpia: Txt_terminal_Validating pide antes la confirmación.
+            if (!Txt_terminal.EditValue.Equals(Txt_terminal.OldEditValue) && !Botones.Hay_Cambios)
             {
                 if (string.IsNullOrEmpty(Txt_terminal.Text)) Genera_nuevo(true);
                 else Genera_nuevo(false);

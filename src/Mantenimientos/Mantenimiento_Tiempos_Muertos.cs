@@ -22,6 +22,7 @@ namespace Reloj.Mantenimientos
         private string codigo_seleccionado = "", descripcion = "", pago_minimo;
         private int indice_seleccionado = 0;
         private bool error = false;
+        private bool cambios_pendientes = false;
         private DataTable tabla_datos = new DataTable();
         private DataTable tabla_empleados = new DataTable();
         public Mantenimiento_Tiempos_Muertos()
@@ -335,12 +336,14 @@ Si continúa los datos en proceso se perderán.
         }
 
         /// <summary>
-        /// Any change to the code clears the rest of the form at once. An empty code also
-        /// re-enables the box and switches to add mode; a non-empty one keeps the typed text.
+        /// Any change to the code clears the rest of the form at once, unless there were pending
+        /// edits when the code began to change: Validating then asks before they are lost. An
+        /// empty code also re-enables the box and switches to add mode; a non-empty one keeps the
+        /// typed text.
         /// </summary>
         private void Txt_codigo_tiempo_EditValueChanged(object sender, EventArgs e)
         {
-            if (!Txt_codigo_tiempo.EditValue.Equals(Txt_codigo_tiempo.OldEditValue))
+            if (!Txt_codigo_tiempo.EditValue.Equals(Txt_codigo_tiempo.OldEditValue) && !cambios_pendientes)
             {
                 if (string.IsNullOrEmpty(Txt_codigo_tiempo.Text)) Genera_nuevo();
                 else Genera_nuevo(false);
@@ -353,6 +356,7 @@ Si continúa los datos en proceso se perderán.
 
         private void Txt_codigo_tiempo_Modified(object sender, EventArgs e)
         {
+            cambios_pendientes = Botones.Hay_Cambios;
             Botones.Hay_Cambios = true;
         }
 
