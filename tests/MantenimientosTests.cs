@@ -261,11 +261,11 @@ namespace Reloj.Tests
         [InlineData(typeof(Mantenimiento_Reloj), "Txt_codigo", "Txt_descripcion")]
         [InlineData(typeof(Mantenimiento_Terminales), "Txt_terminal", "Txt_usuario")]
         [InlineData(typeof(Mantenimiento_Tipos_Turnos), "Txt_codigo", "Txt_descripcion")]
-        public void Lo_escrito_se_conserva_si_no_se_confirma_el_cambio_de_codigo(System.Type tipo, string nombre_codigo, string nombre_campo)
+        public void Lo_escrito_se_conserva_si_no_se_confirma_el_cambio_de_codigo(Type tipo, string nombre_codigo, string nombre_campo)
         {
             Program.CargarVariables();
             List<string> mensajes = new List<string>();
-            using (Form forma = (Form)System.Activator.CreateInstance(tipo))
+            using (Form forma = (Form)Activator.CreateInstance(tipo))
             {
                 forma.Show();
                 TextEdit codigo = Campo<TextEdit>(forma, nombre_codigo);
@@ -276,7 +276,6 @@ namespace Reloj.Tests
                 Assert.Contains("¿Esta seguro que desea Cambiar el Código?", mensajes.Single());
                 Assert.Equal("ZZ31", codigo.Text);
                 Assert.Equal("PRUEBA 2031", Campo<TextEdit>(forma, nombre_campo).Text);
-                Campo<Funciones_Comunes.Controles.ControlBotones>(forma, "Botones").Hay_Cambios = false;
             }
         }
     }
